@@ -651,6 +651,17 @@ namespace DorlaVik
 
 
 
+    /// <summary>
+    /// The type codes kept in UserRecent.RecentType.
+    /// </summary>
+    public enum RecentType
+    {
+        Search = 1,
+        Product = 2,
+        Alert = 3,
+        HomeSlide = 4
+    }
+
     public class UserRecent
     {
         public int RecentType { get; set; }

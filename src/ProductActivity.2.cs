@@ -21,10 +21,8 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using DorlaVik.Adapter;
-using DorlaVik.Adapter.Entity;
 using DorlaVik.Data;
 using DorlaVik.Logic;
-using DorlaVik.Logic.System;
 using DorlaVik.WS;
 
 namespace DorlaVik

@@ -156,7 +156,7 @@ namespace DorlaVik
 			// The product is added to recent history only after both calls have succeeded.
 			var dir = GetRecentHistoryDir();
 			var ur = new UserRecent ();
-			ur.RecentType = (int)UserRecent.RECENTHISTORYTYPE.BROWSE;
+			ur.RecentType = (int)RecentType.Product;
 			ur.RecentText = _productInfo.ProductName;
 			ur.RecentValue = _productID.ToString ();
 			ur.RecentOtherInfo = _productInfo.ProductImageUrl;
@@ -840,7 +840,7 @@ namespace DorlaVik
 					_button_AddFavourites.Tag = "0";
 					var dir = GetRecentHistoryDir();
 					var ur = new UserRecent ();
-					ur.RecentType = (int)UserRecent.RECENTHISTORYTYPE.FAVORITE;
+					ur.RecentType = (int)RecentType.HomeSlide;
 					ur.RecentText = _productInfo.ProductName;
 					ur.RecentValue = _productID.ToString ();
 					ur.RecentOtherInfo = _productInfo.ProductImageUrl;

@@ -14,7 +14,6 @@ using DorlaVik.Logic;
 using Android.Support.V4.Widget;
 using Android.Support.V4.Content;
 using Android.Util;
-using DorlaVik.JavaObject;
 using System.IO;
 using Android.Graphics;
 using System.Text.RegularExpressions;

@@ -66,19 +66,19 @@ namespace DorlaVik.Adapter
 
             // Types other than the four known ones get no icon, which also clears any icon left
             // over from a recycled row.
-            if (ur.RecentType == (int)UserRecentType.Product)
+            if (ur.RecentType == (int)RecentType.Product)
             {
                 holder.imageView_IconImage.SetImageResource(Resource.Drawable.recent_icon3);
             }
-            else if (ur.RecentType == (int)UserRecentType.Store)
+            else if (ur.RecentType == (int)RecentType.Search)
             {
                 holder.imageView_IconImage.SetImageResource(Resource.Drawable.recent_icon2);     
             }
-            else if (ur.RecentType == (int)UserRecentType.RecentViewLowerWholesaler)
+            else if (ur.RecentType == (int)RecentType.HomeSlide)
             {
                 holder.imageView_IconImage.SetImageResource(Resource.Drawable.recent_icon4);
             }
-            else if (ur.RecentType == (int)UserRecentType.ProductReview)
+            else if (ur.RecentType == (int)RecentType.Alert)
             {
                 holder.imageView_IconImage.SetImageResource(Resource.Drawable.recent_icon1);
             }

@@ -14,7 +14,6 @@ using DorlaVik.Data;
 using Android.Support.V7.View;
 using Android.Graphics;
 using DorlaVik.Logic;
-using DorlaVik.ProductPriceUtility;
 using System.Threading;
 using Android.Views.Animations;
 using Android.Runtime;
