@@ -531,6 +531,26 @@ namespace DorlaVik.Logic
             return TypedValue.ApplyDimension(ComplexUnitType.Dip, dp, resources.DisplayMetrics);
         }
 
+        /// <summary>
+        /// Downloads and decodes an image; null on any failure.
+        /// </summary>
+        public static Bitmap GetHttpBitmap(string url)
+        {
+            try
+            {
+                using (var webClient = new System.Net.WebClient())
+                {
+                    byte[] bytes = webClient.DownloadData(url);
+                    return BitmapFactory.DecodeByteArray(bytes, 0, bytes.Length);
+                }
+            }
+            catch (System.Exception e)
+            {
+                Log.Debug("Price Ex", e.Message);
+                return null;
+            }
+        }
+
         public static void WriteTestLog(string log)
         {
             Log.Verbose("Test log", log);
