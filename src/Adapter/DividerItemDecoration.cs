@@ -8,7 +8,6 @@ namespace DorlaVik.Adapter
     /// </summary>
     public class DividerItemDecoration : RecyclerView.ItemDecoration
     {
-        public const int HORIZONTAL_LIST = LinearLayoutManager.Horizontal;
         public const int VERTICAL_LIST = LinearLayoutManager.Vertical;
 
         private int mOrientation;
