@@ -61,10 +61,10 @@ namespace DorlaVik.localTest {
         public event S_New_SuggestKeywordResult_V3CompletedEventHandler S_New_SuggestKeywordResult_V3Completed;
         
         /// <remarks/>
-        public event P_DalsaTra_GetProductInfoCompletedEventHandler P_DalsaTra_GetProductInfoCompleted;
+        public event P_FisherPaykel_GetProductInfoCompletedEventHandler P_FisherPaykel_GetProductInfoCompleted;
         
         /// <remarks/>
-        public event P_New_DalsaTra_GetProductInfoCompletedEventHandler P_New_DalsaTra_GetProductInfoCompleted;
+        public event P_New_FisherPaykel_GetProductInfoCompletedEventHandler P_New_FisherPaykel_GetProductInfoCompleted;
         
         /// <remarks/>
         public event P_MobileTouch_GetDescriptionAndAttributeCompletedEventHandler P_MobileTouch_GetDescriptionAndAttributeCompleted;

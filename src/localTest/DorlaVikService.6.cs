@@ -564,5 +564,21 @@ namespace DorlaVik.localTest {
         public void P_New_GetPriceHistoryImageAsync(int productId, int countryId) {
             this.P_New_GetPriceHistoryImageAsync(productId, countryId, null);
         }
+        
+        public void P_New_GetPriceHistoryImageAsync(int productId, int countryId, object userState) {
+            if ((this.P_New_GetPriceHistoryImageOperationCompleted == null)) {
+                this.P_New_GetPriceHistoryImageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnP_New_GetPriceHistoryImageOperationCompleted);
+            }
+            this.InvokeAsync("P_New_GetPriceHistoryImage", new object[] {
+                        productId,
+                        countryId}, this.P_New_GetPriceHistoryImageOperationCompleted, userState);
+        }
+        
+        private void OnP_New_GetPriceHistoryImageOperationCompleted(object arg) {
+            if ((this.P_New_GetPriceHistoryImageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.P_New_GetPriceHistoryImageCompleted(this, new P_New_GetPriceHistoryImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
