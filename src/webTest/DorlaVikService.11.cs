@@ -460,6 +460,27 @@ namespace DorlaVik.webTest {
         public void S_SearchProductPlusWebTestAsync(string keywords, int categoryID, int manufacturerID, string sortBy, int countryID, bool useIsDisplayIsMerged, bool includeAccessories) {
             this.S_SearchProductPlusWebTestAsync(keywords, categoryID, manufacturerID, sortBy, countryID, useIsDisplayIsMerged, includeAccessories, null);
         }
+        
+        public void S_SearchProductPlusWebTestAsync(string keywords, int categoryID, int manufacturerID, string sortBy, int countryID, bool useIsDisplayIsMerged, bool includeAccessories, object userState) {
+            if ((this.S_SearchProductPlusWebTestOperationCompleted == null)) {
+                this.S_SearchProductPlusWebTestOperationCompleted = new System.Threading.SendOrPostCallback(this.OnS_SearchProductPlusWebTestOperationCompleted);
+            }
+            this.InvokeAsync("S_SearchProductPlusWebTest", new object[] {
+                        keywords,
+                        categoryID,
+                        manufacturerID,
+                        sortBy,
+                        countryID,
+                        useIsDisplayIsMerged,
+                        includeAccessories}, this.S_SearchProductPlusWebTestOperationCompleted, userState);
+        }
+        
+        private void OnS_SearchProductPlusWebTestOperationCompleted(object arg) {
+            if ((this.S_SearchProductPlusWebTestCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.S_SearchProductPlusWebTestCompleted(this, new S_SearchProductPlusWebTestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

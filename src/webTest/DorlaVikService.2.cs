@@ -6,30 +6,8 @@ namespace DorlaVik.webTest {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorlaVikServiceSoap", Namespace="http://dorlavik.co.nz/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductFavourites))]
     public partial class DorlaVikService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback U_UpdateUserFirebaseTokenOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback U_UpdateUserPushChannelIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Page_GetProductPageInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Page_GetCatalogPageInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Page_GetCatalogyPageOthersInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback U_LoginAndUpdateUserPushChannelIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback C_New_GetCatalogSitemapPopularCategoriesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback C_New_GetCatalogSitemapPopularCategoriesWithoutAccessoriesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_SearchProductPlusOperationCompleted;
 
         public event P_New_GetProductInfoForPPCCompletedEventHandler P_New_GetProductInfoForPPCCompleted;
 

@@ -5,38 +5,8 @@ namespace DorlaVik.webTest {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorlaVikServiceSoap", Namespace="http://dorlavik.co.nz/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductFavourites))]
     public partial class DorlaVikService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback S_SearchProductPlus_V2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_GetAllTopManufacturerCacheOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_New_GetAllTopManufacturerCacheOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_GetManufeaturerProductListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_GetManufacturerByIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_New_GetManufacturerByIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_SuggestKeywordResultOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_New_SuggestKeywordResultOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_SuggestKeywordResult_V2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_New_SuggestKeywordResult_V2OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_SuggestKeywordResult_V3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback S_New_SuggestKeywordResult_V3OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback P_DalsaTra_GetProductInfoOperationCompleted;
         
         private void OnS_SearchProductPlusOperationCompleted(object arg) {
             if ((this.S_SearchProductPlusCompleted != null)) {
