@@ -172,7 +172,7 @@ namespace DorlaVik.Adapter
 
                 // The colour is read as text from a resource and parsed; gray replaces it for
                 // offers without a link.
-                Color linkColor = Color.ParseColor(_context.Resources.GetText(Resource.ColorPrimary));
+                Color linkColor = Color.ParseColor(_context.Resources.GetText(Resource.String.BLACK));
 
                 if (retailerProductInfo.IsNoLink)
                 {
@@ -182,7 +182,7 @@ namespace DorlaVik.Adapter
 
                     retailerProductDictionaryViewHolder.retailerProductViewHolder2.textView_RetailerName.Text = retailerProductInfo.RetailerName;
 
-                    linkColor = Color.ParseColor(_context.Resources.GetText(Resource.ColorGray));
+                    linkColor = Color.ParseColor(_context.Resources.GetText(Resource.String.GREY));
                     retailerProductDictionaryViewHolder.retailerProductViewHolder2.textView_Currency.SetTextColor(linkColor);
                     retailerProductDictionaryViewHolder.retailerProductViewHolder2.textView_Price.SetTextColor(linkColor);
                 }
