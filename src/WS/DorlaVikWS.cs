@@ -19,6 +19,12 @@ namespace DorlaVik.WS
         static DorlaVikWS()
         {
             DorlaVikService_Single = new nz.co.dorlavik.api.DorlaVikService();
+            // DORLAVIK_SERVICE_URL, when set, points the proxy at another service (the stand-in).
+            string serviceUrl = Environment.GetEnvironmentVariable("DORLAVIK_SERVICE_URL");
+            if (!string.IsNullOrEmpty(serviceUrl))
+            {
+                DorlaVikService_Single.Url = serviceUrl;
+            }
             nz.co.dorlavik.api.MySoapHeader mySoapHeader = new nz.co.dorlavik.api.MySoapHeader();
             mySoapHeader.UserName = "YOUR_API_USERNAME";
             // The header is attached once to the shared proxy, so every request sends this user

@@ -567,7 +567,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue"), System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlavik.example/S_SearchProductWithAttr", RequestNamespace="http://dorlavik.example/", ResponseNamespace="http://dorlavik.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue"), System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlavik.co.nz/S_SearchProductWithAttr", RequestNamespace="http://dorlavik.co.nz/", ResponseNamespace="http://dorlavik.co.nz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SearchResultsWithAttr S_SearchProductWithAttr(string kw, int categoryID, int manufeaturerID, float minPrice, float maxPrice, int[] selectedAttributeIDArray, int[] selectedAttributeRangeIDArray, string sortBy, int retailerID, int currentPageIndex, int pageSize, int countryID) {
             // The parameter name manufeaturerID is used as the XML element name in the wrapped
             // request, so its spelling is part of the contract. The two attribute arrays are

@@ -8,7 +8,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class CategoryInfo {
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class SearchResultsWithAttr {
         
         /// <summary>
@@ -348,7 +348,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class NarrowItem {
         
         /// <summary>
@@ -462,7 +462,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class SearchResultInfo {
         
         /// <summary>
@@ -731,7 +731,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class MobliePhoneAttributeGroup {
         
         /// <summary>
@@ -859,7 +859,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     [global::System.Xml.Serialization.XmlIncludeAttribute(typeof(AppFavourites))]
     public class ProductFavourites {
         
@@ -935,7 +935,7 @@ namespace DorlaVik.nz.co.dorlavik.api {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://pricecompare.example/")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://dorlavik.co.nz/")]
     public class ProductRatingEntity {
         
         /// <summary>
