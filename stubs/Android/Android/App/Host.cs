@@ -1,0 +1,234 @@
+// Stand-in for the Android system's part in running the app: the host-facing API of the Android stand-in.
+// A host program or test drives the app with it, as Android would:
+//   Host.DataFolder = "<dir>";            // app-private files: GetDir(name) is <dir>/app_<name>
+//   Host.LocaleCountry = "NZ";            // Resources.Configuration.Locale.Country
+//   Host.Latitude / Host.Longitude        // the device's location (read by Android.Locations)
+//   Host.ImageFile = "<file>";            // the picture camera/gallery/crop answer with (Result.Ok)
+//   Host.StartApplication(typeof(App));   // creates the Application subclass and calls OnCreate
+//   Host.Start(typeof(SomeActivity)) or Host.Start(intent)   // launches an activity, then pumps
+//   Host.Pump();                          // runs the UI queue until idle (no queued work, no background work)
+//   Host.CurrentActivity, Host.BackStack
+//   Host.Click("id"), Host.Type("id", "text"), Host.Item("id", position), Host.Menu("id"), Host.Back()
+//   Host.Broadcast(intent)                // delivers to the app's BroadcastReceivers whose filter matches
+//   Host.Screen()                         // the current screen as text (see Screen.Print)
+// Each step pumps the UI queue before it returns. Ids are the app's Resource.Id names.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.Content;
+using Android.OS;
+
+namespace Android.App
+{
+	public static class Host
+	{
+		public static string DataFolder { get; set; } = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "dorlavik-android");
+		public static string LocaleCountry { get; set; } = "NZ";
+		public static string PackageName { get; set; } = "nz.co.dorlavik";
+		public static string VersionName { get; set; } = "1.0";
+		public static int VersionCode { get; set; } = 1;
+		public static double Latitude { get; set; }
+		public static double Longitude { get; set; }
+		public static string ImageFile { get; set; }
+		public static TimeSpan PumpTimeout { get; set; } = TimeSpan.FromSeconds (60);
+
+		public static Application Application { get; private set; }
+		static readonly List<Activity> stack = new List<Activity> ();
+		public static Activity CurrentActivity { get { lock (stack) return stack.LastOrDefault (); } }
+		public static IReadOnlyList<Activity> BackStack { get { lock (stack) return stack.ToList (); } }
+
+		// Outgoing intents no activity of the app takes (browser, e-mail, camera, ...), in order.
+		public static readonly List<Intent> StartedIntents = new List<Intent> ();
+
+		static Assembly app;
+		internal static Assembly App => app;
+		internal static void UseAssembly (Assembly a)
+		{
+			if (app == null && a != typeof (Host).Assembly) { app = a; AppResources.Use (a); }
+		}
+
+		public static Application StartApplication (Type type)
+		{
+			UseAssembly (type.Assembly);
+			Application = (Application) Activator.CreateInstance (type);
+			UiQueue.Run (Application.OnCreate);
+			Pump ();
+			return Application;
+		}
+
+		public static Activity Start (Type activityType) => Start (new Intent (Application, activityType));
+		public static Activity Start (Intent intent)
+		{
+			StartActivity (null, intent, -1);
+			Pump ();
+			return CurrentActivity;
+		}
+
+		public static bool Pump ()
+		{
+			bool idle = UiQueue.Pump (PumpTimeout);
+			var top = CurrentActivity;
+			if (top != null && top.MenuInvalid) UiQueue.Run (() => Android.Views.Menu.Build (top));
+			return idle;
+		}
+
+		// Called by Context.StartActivity / StartActivityForResult: runs on the UI queue, as on Android.
+		internal static void StartActivity (Context from, Intent intent, int requestCode)
+		{
+			var caller = from as Activity;
+			var type = Resolve (intent);
+			if (type == null) {
+				lock (StartedIntents) StartedIntents.Add (intent);
+				if (caller != null && requestCode >= 0 && Answer (intent) is Intent answer)
+					UiQueue.Post (() => caller.DoActivityResult (requestCode, Result.Ok, answer));
+				return;
+			}
+			UiQueue.Post (() => Launch (type, intent, caller, requestCode));
+		}
+
+		static void Launch (Type type, Intent intent, Activity caller, int requestCode)
+		{
+			UseAssembly (type.Assembly);
+			var below = CurrentActivity;
+			var a = (Activity) Activator.CreateInstance (type);
+			a.Intent = intent;
+			a.Caller = requestCode >= 0 ? caller : null;
+			a.RequestCode = requestCode;
+			a.NoHistory = type.GetCustomAttribute<ActivityAttribute> ()?.NoHistory == true;
+			a.Title = type.GetCustomAttribute<ActivityAttribute> ()?.Label;
+			if (below != null && !below.IsFinishing) below.DoPause ();
+			lock (stack) stack.Add (a);
+			a.DoCreate (null);
+			if (a.IsFinishing) return;
+			a.DoStart ();
+			a.DoResume ();
+			if (below != null && !below.IsFinishing) {
+				below.DoStop ();
+				if (below.NoHistory) Destroy (below);
+			}
+		}
+
+		internal static void Finish (Activity a)
+		{
+			if (a.IsFinishing) return;
+			a.IsFinishing = true;
+			UiQueue.Post (() => {
+				bool wasTop = CurrentActivity == a;
+				if (wasTop) a.DoPause ();
+				Destroy (a);
+				if (a.Caller != null && !a.Caller.IsDestroyed)
+					a.Caller.DoActivityResult (a.RequestCode, a.ResultCode, a.ResultData);
+				var top = CurrentActivity;
+				if (wasTop && top != null) {
+					top.DoRestart ();
+					top.DoStart ();
+					top.DoResume ();
+				}
+			});
+		}
+
+		static void Destroy (Activity a)
+		{
+			lock (stack) stack.Remove (a);
+			if (a.IsDestroyed) return;
+			a.IsFinishing = true;
+			a.DoStop ();
+			a.DoDestroy ();
+			a.IsDestroyed = true;
+		}
+
+		// The app's activity an intent names, or whose [IntentFilter] takes it; null for other apps.
+		static Type Resolve (Intent intent)
+		{
+			if (intent.Component?.Type != null) return intent.Component.Type;
+			if (intent.Component != null) return app?.GetType (intent.Component.ClassName);
+			if (app == null || intent.Action == null) return null;
+			return AppTypes<Activity> ().FirstOrDefault (t => t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => Matches (f, intent)));
+		}
+
+		internal static IEnumerable<Type> AppTypes<T> () => app == null ? Enumerable.Empty<Type> ()
+			: app.GetTypes ().Where (t => typeof (T).IsAssignableFrom (t) && !t.IsAbstract);
+
+		internal static bool Matches (IntentFilterAttribute f, Intent intent)
+		{
+			if (!f.Actions.Contains (intent.Action)) return false;
+			var uri = intent.Data;
+			if (f.DataScheme == null) return uri == null;
+			if (uri == null || uri.Scheme != AppResources.Text (f.DataScheme)) return false;
+			if (f.DataHost != null && uri.Host != AppResources.Text (f.DataHost)) return false;
+			if (f.DataPath != null && uri.Path != f.DataPath) return false;
+			if (f.DataPathPrefix != null && !uri.Path.StartsWith (f.DataPathPrefix)) return false;
+			if (f.DataPathPattern != null && !System.Text.RegularExpressions.Regex.IsMatch (uri.Path, "^" + f.DataPathPattern + "$")) return false;
+			return true;
+		}
+
+		// Camera, gallery and crop answer with the host's image file.
+		static Intent Answer (Intent intent)
+		{
+			if (ImageFile == null) return null;
+			switch (intent.Action) {
+			case "android.media.action.IMAGE_CAPTURE":
+			case "com.android.camera.action.CROP":
+				var output = intent.GetParcelableExtra ("output") as Android.Net.Uri;
+				if (output != null && output.Path != ImageFile) {
+					Directory.CreateDirectory (System.IO.Path.GetDirectoryName (output.Path));
+					File.Copy (ImageFile, output.Path, true);
+				}
+				return new Intent ().SetData (output ?? Android.Net.Uri.FromFile (new Java.IO.File (ImageFile)));
+			case Intent.ActionGetContent:
+			case Intent.ActionPick:
+				return new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (ImageFile)));
+			}
+			return null;
+		}
+
+		internal static ComponentName StartService (Context from, Intent intent)
+		{
+			var type = intent.Component?.Type;
+			if (type == null) return null;
+			UiQueue.Post (() => {
+				var s = (Service) Activator.CreateInstance (type);
+				s.OnCreate ();
+				s.OnStartCommand (intent, 0, 1);
+			});
+			return intent.Component;
+		}
+
+		// Delivers a broadcast to the app's receivers whose [IntentFilter] takes its action.
+		internal static void SendBroadcast (Context from, Intent intent)
+		{
+			foreach (var t in AppTypes<BroadcastReceiver> ())
+				if (intent.Component?.Type == t || t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (intent.Action))) {
+					var r = (BroadcastReceiver) Activator.CreateInstance (t);
+					UiQueue.Post (() => r.OnReceive (from ?? Application.Context, intent));
+				}
+		}
+
+		public static void Broadcast (Intent intent)
+		{
+			SendBroadcast (null, intent);
+			Pump ();
+		}
+
+		static readonly Dictionary<string, ContentProvider> providers = new Dictionary<string, ContentProvider> ();
+
+		// The app's content provider for an authority, created (OnCreate) on first use.
+		internal static ContentProvider Provider (string authority)
+		{
+			if (authority == null) return null;
+			lock (providers) {
+				if (providers.TryGetValue (authority, out var p)) return p;
+				var t = AppTypes<ContentProvider> ().FirstOrDefault (x => x.GetCustomAttribute<ContentProviderAttribute> ()?.Authorities.Contains (authority) == true);
+				if (t == null) return null;
+				p = (ContentProvider) Activator.CreateInstance (t);
+				p.Context = (Context) Application ?? CurrentActivity;
+				p.OnCreate ();
+				return providers [authority] = p;
+			}
+		}
+
+		internal static Java.Lang.Object GetSystemService (Context context, string name) => null;
+	}
+}

@@ -1,0 +1,62 @@
+// Stand-in for Android's main looper: one queue of UI work that the host pumps, and a count of background
+// work (AsyncTasks, executors) still running, so the host can wait until the app is idle. See README.md.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace Android.App
+{
+	internal static class UiQueue
+	{
+		static readonly Queue<Action> queue = new Queue<Action> ();
+		static readonly object gate = new object ();
+		static int running;
+
+		internal static void Post (Action action)
+		{
+			lock (gate) { queue.Enqueue (action); Monitor.PulseAll (gate); }
+		}
+
+		// Runs work on the thread pool, counted until done; an exception is rethrown on the UI queue.
+		internal static void Background (Action work)
+		{
+			Interlocked.Increment (ref running);
+			ThreadPool.QueueUserWorkItem (_ => {
+				try { work (); }
+				catch (Exception e) { Post (() => throw new Java.Lang.RuntimeException ("Background work failed", e)); }
+				finally {
+					Interlocked.Decrement (ref running);
+					lock (gate) Monitor.PulseAll (gate);
+				}
+			});
+		}
+
+		// Runs queued UI work until nothing is queued and no background work runs (or the timeout passes).
+		internal static bool Pump (TimeSpan timeout)
+		{
+			var end = DateTime.UtcNow + timeout;
+			while (true) {
+				Action next = null;
+				lock (gate) {
+					while (queue.Count == 0 && running > 0) {
+						var left = end - DateTime.UtcNow;
+						if (left <= TimeSpan.Zero) return false;
+						Monitor.Wait (gate, left);
+					}
+					if (queue.Count == 0) return true;
+					next = queue.Dequeue ();
+				}
+				Run (next);
+			}
+		}
+
+		// Runs one piece of UI work; an exception goes to AndroidEnvironment.UnhandledExceptionRaiser first.
+		internal static void Run (Action action)
+		{
+			try { action (); }
+			catch (Exception e) {
+				if (!Android.Runtime.AndroidEnvironment.Raise (e)) throw;
+			}
+		}
+	}
+}
