@@ -37,6 +37,7 @@ namespace Android.App
 		public View FindViewById (int id) => ContentView?.FindViewById (id);
 		public T FindViewById<T> (int id) where T : View => ContentView?.FindViewById<T> (id);
 		public View CurrentFocus => null;
+		public virtual Android.Net.Uri Referrer => null;
 
 		public LayoutInflater LayoutInflater => new LayoutInflater (this);
 		public virtual MenuInflater MenuInflater => new MenuInflater (this);
@@ -73,6 +74,7 @@ namespace Android.App
 		internal void DoActivityResult (int code, Result result, Intent data) => OnActivityResult (code, result, data);
 
 		public virtual void InvalidateOptionsMenu () => MenuInvalid = true;
+		public Window Window => new Window (this);
 
 		public void RunOnUiThread (Action action) => UiQueue.Post (action);
 

@@ -26,12 +26,11 @@ namespace Android.App
 	{
 		public virtual void OnCreate () { }
 		public virtual StartCommandResult OnStartCommand (Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
-		public virtual IBinder OnBind (Intent intent) => null;
+		public virtual Android.OS.IBinder OnBind (Intent intent) => null;
 		public virtual void OnDestroy () { }
 		public void StopSelf () { }
 	}
 
-	public interface IBinder { }
 }
 
 namespace Android.Content

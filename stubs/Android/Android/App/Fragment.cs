@@ -17,6 +17,7 @@ namespace Android.App
 		public int Id { get; internal set; }
 		public View View { get; internal set; }
 		public bool IsAdded => Activity != null;
+		public bool IsVisible => Activity != null;
 		public FragmentManager FragmentManager => Activity?.FragmentManager;
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Current;
 		public string GetString (int resId) => Resources.GetString (resId);

@@ -32,6 +32,7 @@ namespace Android.App
 		public static double Latitude { get; set; }
 		public static double Longitude { get; set; }
 		public static string ImageFile { get; set; }
+		public static int ListRows { get; set; } = 10;
 		public static TimeSpan PumpTimeout { get; set; } = TimeSpan.FromSeconds (60);
 
 		public static Application Application { get; private set; }
@@ -229,6 +230,16 @@ namespace Android.App
 			}
 		}
 
-		internal static Java.Lang.Object GetSystemService (Context context, string name) => null;
+		internal static Java.Lang.Object GetSystemService (Context context, string name)
+		{
+			switch (name) {
+			case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From (context);
+			case Context.InputMethodService: return new Android.Views.InputMethods.InputMethodManager ();
+			case Context.SearchService: return new SearchManager ();
+			case Context.NotificationService: return new NotificationManager ();
+			case Context.LocationService: return new Android.Locations.LocationManager ();
+			}
+			return null;
+		}
 	}
 }

@@ -17,16 +17,23 @@ namespace Android.App
 			lock (gate) { queue.Enqueue (action); Monitor.PulseAll (gate); }
 		}
 
-		// Runs work on the thread pool, counted until done; an exception is rethrown on the UI queue.
-		internal static void Background (Action work)
+		// Background work is counted from when it is handed over until it is done.
+		internal static void Begin () => Interlocked.Increment (ref running);
+		internal static void End ()
 		{
-			Interlocked.Increment (ref running);
+			Interlocked.Decrement (ref running);
+			lock (gate) Monitor.PulseAll (gate);
+		}
+
+		// Runs counted work on the thread pool (Begin was called); an exception is rethrown on the UI queue.
+		internal static void Background (Action work, Action done = null)
+		{
 			ThreadPool.QueueUserWorkItem (_ => {
 				try { work (); }
-				catch (Exception e) { Post (() => throw new Java.Lang.RuntimeException ("Background work failed", e)); }
+				catch (Exception e) { Post (() => throw new Java.Lang.RuntimeException ("An error occurred while executing in the background", e)); }
 				finally {
-					Interlocked.Decrement (ref running);
-					lock (gate) Monitor.PulseAll (gate);
+					done?.Invoke ();
+					End ();
 				}
 			});
 		}

@@ -34,6 +34,8 @@ namespace Android.Content
 		public string GetString (int resId) => Resources.GetString (resId);
 		public string GetString (int resId, params Java.Lang.Object[] args) => Resources.GetString (resId, args);
 
+		public ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => new SharedPreferences ();
+
 		public virtual Java.Lang.Object GetSystemService (string name) => Android.App.Host.GetSystemService (this, name);
 
 		public virtual void StartActivity (Type type) => StartActivity (new Intent (this, type));
@@ -53,6 +55,7 @@ namespace Android.Content
 	public class ComponentName : Java.Lang.Object
 	{
 		public ComponentName (Context context, Type type) { PackageName = context.PackageName; ClassName = type.FullName; Type = type; }
+		public ComponentName (Context context, Java.Lang.Class type) : this (context, type.Type) { }
 		public ComponentName (string package, string className) { PackageName = package; ClassName = className; }
 		public string PackageName { get; }
 		public string ClassName { get; }

@@ -33,6 +33,7 @@ namespace Android.Content
 		public Intent () { }
 		public Intent (string action) { Action = action; }
 		public Intent (string action, Android.Net.Uri uri) { Action = action; Data = uri; }
+		public Intent (string action, Android.Net.Uri uri, Context context, Type type) : this (context, type) { Action = action; Data = uri; }
 		public Intent (Context context, Type type) { Component = new ComponentName (context ?? Android.App.Application.Context, type); }
 		public Intent (Intent other)
 		{
@@ -70,7 +71,6 @@ namespace Android.Content
 		public Intent PutExtra (string name, bool value) { Bag.Put (name, value); return this; }
 		public Intent PutExtra (string name, Android.OS.Bundle value) { Bag.Put (name, value); return this; }
 		public Intent PutExtra (string name, Java.Lang.Object value) { Bag.Put (name, value); return this; }
-		public Intent PutExtra (string name, Android.OS.IParcelable value) { Bag.Put (name, value); return this; }
 		public Intent PutExtras (Android.OS.Bundle extras) { Bag.PutAll (extras); return this; }
 
 		public bool HasExtra (string name) => Extras != null && Extras.ContainsKey (name);

@@ -12,7 +12,7 @@ namespace Android.Graphics
 		internal Bitmap (byte[] bytes, string source, int width = 1, int height = 1) { Bytes = bytes; Source = source; Width = width; Height = height; }
 
 		public byte[] Bytes { get; }
-		public string Source { get; }
+		public string Source { get; internal set; }
 		public int Width { get; }
 		public int Height { get; }
 		public bool IsRecycled { get; private set; }

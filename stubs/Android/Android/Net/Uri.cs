@@ -15,6 +15,7 @@ namespace Android.Net
 		public string Host => Parsed?.Host;
 		public string Authority => Parsed?.Authority;
 		public System.Collections.Generic.IList<string> PathSegments => Path.Split (new [] { '/' }, System.StringSplitOptions.RemoveEmptyEntries);
+		public string EncodedSchemeSpecificPart => text.Contains (":") ? text.Substring (text.IndexOf (':') + 1) : text;
 		public string LastPathSegment { get { var p = Path.TrimEnd ('/'); return p.Substring (p.LastIndexOf ('/') + 1); } }
 		public string GetQueryParameter (string key)
 		{

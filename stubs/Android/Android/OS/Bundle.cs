@@ -51,3 +51,8 @@ namespace Android.OS
 		static string Show (object v) => v is string[] a ? "[" + string.Join (", ", a) + "]" : v?.ToString ();
 	}
 }
+
+namespace Android.OS
+{
+	public interface IBinder { }
+}

@@ -20,6 +20,11 @@ namespace Android.Views
 		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
+			if (resource == Android.Resource.Layout.SimpleSpinnerItem) {
+				var text = new Android.Widget.TextView (context) { Id = Android.Resource.Id.Text1 };
+				if (attachToRoot && root != null) { root.AddView (text); return root; }
+				return text;
+			}
 			var xml = AppResources.Xml ("layout", resource).Root;
 			if (xml.Name.LocalName == "merge") {
 				foreach (var c in xml.Elements ()) Build (c, root);

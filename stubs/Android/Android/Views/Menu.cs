@@ -119,6 +119,15 @@ namespace Android.Views
 		}
 	}
 
+	public enum WindowFeatures { OptionsPanel = 0 }
+
+	public class Window : Java.Lang.Object
+	{
+		readonly Android.App.Activity activity;
+		internal Window (Android.App.Activity activity) { this.activity = activity; }
+		public void InvalidatePanelMenu (WindowFeatures featureId) => activity.MenuInvalid = true;
+	}
+
 	public enum Keycode { Back = 4, Menu = 82, Search = 84, Enter = 66 }
 
 	public class KeyEvent : Java.Lang.Object

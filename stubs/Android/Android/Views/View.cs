@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
+using Android.OS;
 
 namespace Android.Views
 {
@@ -30,17 +31,30 @@ namespace Android.Views
 		public string ElementName { get; internal set; }
 		public string IdName => Id == -1 ? null : Android.App.AppResources.IdName (Id);
 
+		public interface IOnClickListener { void OnClick (View v); }
+		internal IOnClickListener ClickListener;
+		public void SetOnClickListener (IOnClickListener listener) => ClickListener = listener;
+		public IBinder WindowToken => null;
+
 		public event EventHandler Click;
 		public virtual bool PerformClick ()
 		{
-			if (Click == null) return false;
-			Click (this, EventArgs.Empty);
+			if (Click == null && ClickListener == null) return false;
+			Click?.Invoke (this, EventArgs.Empty);
+			ClickListener?.OnClick (this);
 			return true;
 		}
 
+		public void SetPadding (int left, int top, int right, int bottom) { }
+		public void SetBackgroundResource (int resId) { }
+		public void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable d) { }
+		public void SetBackgroundColor (Android.Graphics.Color color) { }
+
+		public View FindViewWithTag (Java.Lang.Object tag) => Find (v => v.Tag != null && v.Tag.Equals (tag));
 		public View FindViewById (int id) => Find (id);
 		public T FindViewById<T> (int id) where T : View => (T) Find (id);
-		internal virtual View Find (int id) => Id == id ? this : null;
+		internal View Find (int id) => Find (v => v.Id == id);
+		internal virtual View Find (Func<View, bool> match) => match (this) ? this : null;
 
 		public virtual bool IsShown => Visibility == ViewStates.Visible && (!(Parent is View p) || p.IsShown);
 
@@ -73,7 +87,7 @@ namespace Android.Views
 		public virtual void RemoveView (View child) { if (children.Remove (child)) child.Parent = null; }
 		public virtual void RemoveAllViews () { foreach (var c in children) c.Parent = null; children.Clear (); }
 
-		internal override View Find (int id) => base.Find (id) ?? children.Select (c => c.Find (id)).FirstOrDefault (v => v != null);
+		internal override View Find (Func<View, bool> match) => base.Find (match) ?? children.ToList ().Select (c => c.Find (match)).FirstOrDefault (v => v != null);
 
 		public class LayoutParams : Java.Lang.Object
 		{

@@ -17,6 +17,12 @@ namespace Android.Content.Res
 		public string GetString (int id, params Java.Lang.Object[] args) => string.Format (Android.App.JavaFormat.ToNet (GetString (id)), args);
 		public string[] GetStringArray (int id) => Android.App.AppResources.Array (Android.App.AppResources.Name ("Array", id));
 		public string GetText (int id) => GetString (id);
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => new Android.Graphics.Drawables.Drawable { Source = Android.App.AppResources.Name ("Drawable", id) };
+		public Android.Graphics.Color GetColor (int id)
+		{
+			var value = Android.App.AppResources.Value ("color", Android.App.AppResources.Name ("Color", id));
+			return value == null ? Android.Graphics.Color.Black : Android.Graphics.Color.ParseColor (value);
+		}
 	}
 
 	public class Configuration : Java.Lang.Object

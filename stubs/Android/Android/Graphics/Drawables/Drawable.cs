@@ -5,6 +5,8 @@ namespace Android.Graphics.Drawables
 	{
 		internal string Source = "drawable";
 		public virtual void SetBounds (int left, int top, int right, int bottom) { }
+		public int MinimumWidth => 48;
+		public int MinimumHeight => 48;
 		public override string ToString () => "[image " + Source + "]";
 	}
 
