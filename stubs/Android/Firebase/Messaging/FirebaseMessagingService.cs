@@ -28,12 +28,14 @@ namespace Firebase.Messaging
 		static void ToServices (System.Action<FirebaseMessagingService> call)
 		{
 			foreach (var type in Host.AppTypes<FirebaseMessagingService> ())
-				if (type.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (MessagingEvent)))
+				if (type.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (MessagingEvent))) {
+					UiQueue.Begin ();
 					UiQueue.Background (() => {
 						var service = (FirebaseMessagingService) System.Activator.CreateInstance (type);
 						service.OnCreate ();
 						call (service);
 					});
+				}
 			Host.Pump ();
 		}
 	}

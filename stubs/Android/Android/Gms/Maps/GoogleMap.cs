@@ -50,9 +50,9 @@ namespace Android.Gms.Maps
 		internal IEnumerable<string> ScreenLines ()
 		{
 			if (CameraTarget != null)
-				yield return "map camera " + CameraTarget + (CameraZoom != null ? " zoom " + CameraZoom.Value.ToString (CultureInfo.InvariantCulture) : "");
+				yield return "camera " + CameraTarget + (CameraZoom != null ? " zoom " + CameraZoom.Value.ToString (CultureInfo.InvariantCulture) : "");
 			for (int i = 0; i < Markers.Count; i++)
-				yield return "map marker " + i + ": " + Markers [i].Title + " " + Markers [i].Position + (Markers [i].Icon != null ? " [icon]" : "");
+				yield return "marker " + i + ": " + Markers [i].Title + " " + Markers [i].Position + (Markers [i].Icon != null ? " [icon]" : "");
 		}
 	}
 
