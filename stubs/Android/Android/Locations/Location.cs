@@ -13,7 +13,7 @@ namespace Android.Locations
 			Longitude = other.Longitude;
 		}
 
-		public string Provider { get; set; }
+		public string Provider { get; }
 		public double Latitude { get; set; }
 		public double Longitude { get; set; }
 

@@ -6,8 +6,7 @@ namespace Android.Gms.Maps.Model
 	public class LatLng : Java.Lang.Object
 	{
 		public LatLng (double latitude, double longitude) { Latitude = latitude; Longitude = longitude; }
-		public double Latitude { get; }
-		public double Longitude { get; }
+		internal readonly double Latitude, Longitude;
 		public override string ToString () => string.Format (CultureInfo.InvariantCulture, "({0}, {1})", Latitude, Longitude);
 	}
 
