@@ -16,6 +16,7 @@ namespace Android.App
 		internal string TitleText;
 		internal string MessageText;
 		internal View ContentView;
+		internal DialogFragment Fragment;
 
 		public bool IsShowing { get; private set; }
 		public void SetTitle (string title) => TitleText = title;

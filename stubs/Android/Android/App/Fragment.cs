@@ -74,6 +74,7 @@ namespace Android.App
 			OnAttach (activity);
 			OnCreate (null);
 			Dialog = OnCreateDialog (null);
+			if (Dialog != null) Dialog.Fragment = this;
 			OnActivityCreated (null);
 			OnStart ();
 			Dialog?.Show ();

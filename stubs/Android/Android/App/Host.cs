@@ -10,8 +10,11 @@
 //   Host.CurrentActivity, Host.BackStack
 //   Host.Click("id"), Host.Type("id", "text"), Host.Item("id", position), Host.Menu("id"), Host.Back()
 //   Host.Broadcast(intent)                // delivers to the app's BroadcastReceivers whose filter matches
+//   Host.TapNotification(id)              // sends the notification's content intent
 //   Host.Screen()                         // the current screen as text (see Screen.Print)
-// Each step pumps the UI queue before it returns. Ids are the app's Resource.Id names.
+// Each step pumps the UI queue before it returns. Ids are the app's Resource.Id names ("home" is the
+// action bar's up button); a step finds only views shown on the screen (open dialogs first).
+// Click, Item and Menu throw InvalidOperationException when nothing shown answers to the id.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,7 +56,9 @@ namespace Android.App
 		public static Application StartApplication (Type type)
 		{
 			UseAssembly (type.Assembly);
-			Application = (Application) Activator.CreateInstance (type);
+			// Android creates it through its (IntPtr, JniHandleOwnership) constructor when it has one.
+			var ctor = type.GetConstructor (new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) });
+			Application = (Application) (ctor != null ? ctor.Invoke (new object[] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer }) : Activator.CreateInstance (type));
 			UiQueue.Run (Application.OnCreate);
 			Pump ();
 			return Application;
@@ -67,12 +72,98 @@ namespace Android.App
 			return CurrentActivity;
 		}
 
-		public static bool Pump ()
-		{
-			bool idle = UiQueue.Pump (PumpTimeout);
+		// Runs the UI queue until idle, building the options menu when it is due; false on timeout.
+		public static bool Pump () => UiQueue.Pump (PumpTimeout, () => {
 			var top = CurrentActivity;
-			if (top != null && top.MenuInvalid) UiQueue.Run (() => Android.Views.Menu.Build (top));
-			return idle;
+			if (top == null || !top.MenuInvalid || top.IsFinishing) return false;
+			UiQueue.Run (() => Android.Views.Menu.Build (top));
+			return true;
+		});
+
+		public static string Screen () => Android.App.Screen.Print ();
+
+		// The shown view with this id name: in the current activity's open dialogs first, then its content.
+		public static Android.Views.View Find (string idName)
+		{
+			var a = CurrentActivity ?? throw new InvalidOperationException ("No activity is running");
+			int id = AppResources.Id ("Id", idName);
+			var roots = Android.App.Screen.Dialogs (a).Reverse ().Select (d => d.ContentView).Concat (new [] { a.ContentView });
+			return roots.SelectMany (Android.App.Screen.Shown).FirstOrDefault (v => v.Id == id && id != -1)
+				?? throw new InvalidOperationException ("No view '" + idName + "' is shown on " + a.GetType ().Name);
+		}
+
+		public static void Click (string idName)
+		{
+			var v = Find (idName);
+			bool answered = false;
+			Step (() => answered = v.PerformClick ());
+			if (!answered) throw new InvalidOperationException ("'" + idName + "' does not answer a click");
+		}
+
+		public static void Type (string idName, string text)
+		{
+			var v = (Android.Widget.TextView) Find (idName);
+			Step (() => v.Text = text);
+		}
+
+		// Picks the item at a position: a list row (scrolled to and clicked), a spinner choice, a tab or a page.
+		public static void Item (string idName, int position)
+		{
+			switch (Find (idName)) {
+			case Android.Widget.AbsSpinner s: Step (() => s.SetSelection (position)); break;
+			case Android.Widget.AdapterView list:
+				list.ShownUpTo = position;
+				UiQueue.Run (list.Layout);
+				Step (() => list.PerformItemClick (list.GetChildAt (position), position, position));
+				break;
+			case Android.Support.V7.Widget.RecyclerView rv:
+				rv.ShownUpTo = position;
+				UiQueue.Run (rv.Layout);
+				var row = rv.Row (position) ?? throw new InvalidOperationException ("'" + idName + "' has no row " + position);
+				Step (() => row.PerformClick ());
+				break;
+			case Android.Widget.TabHost t: Step (() => t.CurrentTab = position); break;
+			case Android.Support.V4.View.ViewPager p: Step (() => p.CurrentItem = position); break;
+			default: throw new InvalidOperationException ("'" + idName + "' holds no items");
+			}
+		}
+
+		// Selects an item of the open popup menu, or of the options menu ("home": the up button).
+		public static void Menu (string idName)
+		{
+			var a = CurrentActivity ?? throw new InvalidOperationException ("No activity is running");
+			int id = idName == "home" ? Android.Resource.Id.Home : AppResources.Id ("Id", idName);
+			var popup = Android.Widget.PopupMenu.Open;
+			if (popup != null && popup.Menu.FindItem (id) is Android.Views.IMenuItem p && p.IsVisible) { Step (() => popup.Pick (p)); return; }
+			var item = id == Android.Resource.Id.Home ? new Android.Views.MenuItem (id, null) : a.OptionsMenu?.FindItem (id);
+			if (item == null || !item.IsVisible) throw new InvalidOperationException ("No menu item '" + idName + "' is shown on " + a.GetType ().Name);
+			Step (() => a.OnOptionsItemSelected (item));
+		}
+
+		// The back key: closes a popup menu or the top dialog, else goes to the activity.
+		public static void Back ()
+		{
+			var a = CurrentActivity ?? throw new InvalidOperationException ("No activity is running");
+			var dialog = Android.App.Screen.Dialogs (a).LastOrDefault ();
+			if (Android.Widget.PopupMenu.Open != null) Step (Android.Widget.PopupMenu.Open.Dismiss);
+			else if (dialog != null) Step (() => { if (dialog.Fragment != null) dialog.Fragment.Dismiss (); else dialog.Dismiss (); });
+			else Step (() => a.OnKeyDown (Android.Views.Keycode.Back, new Android.Views.KeyEvent (Android.Views.KeyEventActions.Down, Android.Views.Keycode.Back)));
+		}
+
+		public static void TapNotification (int id)
+		{
+			Notification n;
+			lock (NotificationManager.Shown) {
+				if (!NotificationManager.Shown.TryGetValue (id, out n)) throw new InvalidOperationException ("No notification " + id);
+				if (n.AutoCancel) NotificationManager.Shown.Remove (id);
+			}
+			Step (() => n.ContentIntent?.Send ());
+		}
+
+		static void Step (Action action)
+		{
+			UiQueue.Run (action);
+			Pump ();
 		}
 
 		// Called by Context.StartActivity / StartActivityForResult: runs on the UI queue, as on Android.
@@ -93,7 +184,11 @@ namespace Android.App
 		{
 			UseAssembly (type.Assembly);
 			var below = CurrentActivity;
+			if ((intent.Flags & ActivityFlags.ClearTop) != 0 && BackStack.LastOrDefault (x => x.GetType () == type) is Activity existing)
+				foreach (var x in BackStack.SkipWhile (x => x != existing).Reverse ()) { if (x == below) x.DoPause (); Destroy (x); }
+			below = CurrentActivity;
 			var a = (Activity) Activator.CreateInstance (type);
+			a.BaseContext = (Context) Application ?? a;
 			a.Intent = intent;
 			a.Caller = requestCode >= 0 ? caller : null;
 			a.RequestCode = requestCode;

@@ -1,8 +1,10 @@
 // Stand-in for Android's main looper: one queue of UI work that the host pumps, and a count of background
-// work (AsyncTasks, executors) still running, so the host can wait until the app is idle. See README.md.
+// work (AsyncTasks, executors, Tasks) still running, so the host can wait until the app is idle. See README.md.
 using System;
 using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace Android.App
 {
@@ -39,12 +41,17 @@ namespace Android.App
 		}
 
 		// Runs queued UI work until nothing is queued and no background work runs (or the timeout passes).
-		internal static bool Pump (TimeSpan timeout)
+		// Whenever the queue is empty, idle work (the options menu) may add more.
+		internal static bool Pump (TimeSpan timeout, Func<bool> idle)
 		{
 			var end = DateTime.UtcNow + timeout;
 			while (true) {
 				Action next = null;
 				lock (gate) {
+					if (queue.Count == 0) {
+						Monitor.Exit (gate);
+						try { idle (); } finally { Monitor.Enter (gate); }
+					}
 					while (queue.Count == 0 && running > 0) {
 						var left = end - DateTime.UtcNow;
 						if (left <= TimeSpan.Zero) return false;
@@ -58,12 +65,28 @@ namespace Android.App
 		}
 
 		// Runs one piece of UI work; an exception goes to AndroidEnvironment.UnhandledExceptionRaiser first.
+		// The work runs under a scheduler that counts the Tasks it starts, so the pump waits for them too.
 		internal static void Run (Action action)
 		{
-			try { action (); }
-			catch (Exception e) {
-				if (!Android.Runtime.AndroidEnvironment.Raise (e)) throw;
+			var task = new Task (action);
+			task.RunSynchronously (Tracking);
+			if (task.Exception == null) return;
+			var e = task.Exception.InnerException;
+			if (!Android.Runtime.AndroidEnvironment.Raise (e)) ExceptionDispatchInfo.Capture (e).Throw ();
+		}
+
+		static readonly TaskScheduler Tracking = new TrackingScheduler ();
+
+		// Tasks started from UI work (or from such tasks) run on the thread pool, counted as background work.
+		sealed class TrackingScheduler : TaskScheduler
+		{
+			protected override void QueueTask (Task task)
+			{
+				Begin ();
+				ThreadPool.QueueUserWorkItem (_ => { try { TryExecuteTask (task); } finally { End (); } });
 			}
+			protected override bool TryExecuteTaskInline (Task task, bool taskWasPreviouslyQueued) => !taskWasPreviouslyQueued && TryExecuteTask (task);
+			protected override IEnumerable<Task> GetScheduledTasks () => null;
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Android.Content
 	{
 		public ContextWrapper () { }
 		public ContextWrapper (Context baseContext) { BaseContext = baseContext; }
-		public Context BaseContext { get; protected set; }
+		public Context BaseContext { get; internal set; }
 	}
 
 	public class ComponentName : Java.Lang.Object

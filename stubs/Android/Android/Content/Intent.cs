@@ -7,7 +7,7 @@ namespace Android.Content
 	[Flags]
 	public enum ActivityFlags { ClearTop = 0x4000000, NewTask = 0x10000000, SingleTop = 0x20000000, ClearTask = 0x8000, NoHistory = 0x40000000, GrantReadUriPermission = 1 }
 
-	public class Intent : Java.Lang.Object
+	public class Intent : Java.Lang.Object, Android.OS.IParcelable
 	{
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";

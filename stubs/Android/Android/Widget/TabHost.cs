@@ -47,7 +47,7 @@ namespace Android.Widget
 			internal TabSpec (string tag) { Tag = tag; }
 			public string Tag { get; }
 			internal View Indicator;
-			internal string Title => Indicator == null ? Tag : string.Join (" ", Screen.Lines (Indicator).Select (l => l.Trim ())).Trim ();
+			internal string Title => Indicator == null ? Tag : string.Join (" ", Screen.Shown (Indicator).OfType<TextView> ().Select (t => t.Text));
 			public TabSpec SetIndicator (View view) { Indicator = view; return this; }
 			public TabSpec SetIndicator (string label) => this;
 			public TabSpec SetContent (int viewId) => this;

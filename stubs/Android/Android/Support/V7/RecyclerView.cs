@@ -52,7 +52,7 @@ namespace Android.Support.V7.Widget
 
 		internal int Count => adapter?.ItemCount ?? 0;
 
-		void Layout ()
+		internal void Layout ()
 		{
 			var old = holders.ToList ();
 			RemoveAllViews ();
