@@ -202,6 +202,12 @@ namespace DorlaVik
 		public partial class Id
 		{
 			
+			// aapt resource value: 0x7F07003F
+			public const int ForgotPassword_Button_Submit = 2131165247;
+			
+			// aapt resource value: 0x7F07003E
+			public const int ForgotPassword_EditText_Email = 2131165246;
+			
 			// aapt resource value: 0x7F070025
 			public const int ImageView_CategoryImage = 2131165221;
 			
@@ -211,29 +217,56 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070018
 			public const int ImageView_Rating = 2131165208;
 			
-			// aapt resource value: 0x7F07006B
-			public const int Login_Button_SignIn = 2131165291;
-			
-			// aapt resource value: 0x7F070069
-			public const int Login_EditText_Email = 2131165289;
-			
-			// aapt resource value: 0x7F07006A
-			public const int Login_EditText_Password = 2131165290;
-			
-			// aapt resource value: 0x7F07006E
-			public const int Login_TextView_ForgotPassWord = 2131165294;
-			
 			// aapt resource value: 0x7F07006D
-			public const int Login_TextView_Register = 2131165293;
+			public const int Login_Button_SignIn = 2131165293;
 			
-			// aapt resource value: 0x7F07007F
-			public const int ProductInfoViewPager = 2131165311;
+			// aapt resource value: 0x7F07006B
+			public const int Login_EditText_Email = 2131165291;
 			
 			// aapt resource value: 0x7F07006C
-			public const int Product_ProgressBar_AsyncTask = 2131165292;
+			public const int Login_EditText_Password = 2131165292;
 			
-			// aapt resource value: 0x7F070067
-			public const int TextView_BrandSpinner = 2131165287;
+			// aapt resource value: 0x7F070070
+			public const int Login_TextView_ForgotPassWord = 2131165296;
+			
+			// aapt resource value: 0x7F07006F
+			public const int Login_TextView_Register = 2131165295;
+			
+			// aapt resource value: 0x7F070084
+			public const int PriceAlertDetail_Button_Save = 2131165316;
+			
+			// aapt resource value: 0x7F070083
+			public const int PriceAlertDetail_EditText_Price = 2131165315;
+			
+			// aapt resource value: 0x7F070082
+			public const int PriceAlertDetail_Spinner_AlertType = 2131165314;
+			
+			// aapt resource value: 0x7F070081
+			public const int PriceAlertDetail_TextView_CurrentPrice = 2131165313;
+			
+			// aapt resource value: 0x7F070080
+			public const int PriceAlertDetail_TextView_ProductName = 2131165312;
+			
+			// aapt resource value: 0x7F070087
+			public const int ProductInfoViewPager = 2131165319;
+			
+			// aapt resource value: 0x7F07006E
+			public const int Product_ProgressBar_AsyncTask = 2131165294;
+			
+			// aapt resource value: 0x7F0700A9
+			public const int Register_Button_Register = 2131165353;
+			
+			// aapt resource value: 0x7F0700A7
+			public const int Register_EditText_Email = 2131165351;
+			
+			// aapt resource value: 0x7F0700A8
+			public const int Register_EditText_Password = 2131165352;
+			
+			// aapt resource value: 0x7F0700A6
+			public const int Register_EditText_UserName = 2131165350;
+			
+			// aapt resource value: 0x7F070069
+			public const int TextView_BrandSpinner = 2131165289;
 			
 			// aapt resource value: 0x7F070026
 			public const int TextView_CategoryName = 2131165222;
@@ -253,98 +286,104 @@ namespace DorlaVik
 			// aapt resource value: 0x7F07001C
 			public const int TextView_Price_Float = 2131165212;
 			
-			// aapt resource value: 0x7F0700C6
-			public const int action_Catalog_Switch_ListOrGallery_View = 2131165382;
+			// aapt resource value: 0x7F0700D2
+			public const int action_Catalog_Switch_ListOrGallery_View = 2131165394;
 			
-			// aapt resource value: 0x7F0700D6
-			public const int action_MoreFrom = 2131165398;
+			// aapt resource value: 0x7F0700E4
+			public const int action_MoreFrom = 2131165412;
 			
-			// aapt resource value: 0x7F0700D7
-			public const int action_MoreFromBrand = 2131165399;
+			// aapt resource value: 0x7F0700E5
+			public const int action_MoreFromBrand = 2131165413;
 			
-			// aapt resource value: 0x7F0700C8
-			public const int action_catalog_home = 2131165384;
+			// aapt resource value: 0x7F0700D4
+			public const int action_catalog_home = 2131165396;
 			
-			// aapt resource value: 0x7F0700C7
-			public const int action_catalog_refresh = 2131165383;
+			// aapt resource value: 0x7F0700D3
+			public const int action_catalog_refresh = 2131165395;
 			
-			// aapt resource value: 0x7F0700C5
-			public const int action_catalog_search = 2131165381;
+			// aapt resource value: 0x7F0700D1
+			public const int action_catalog_search = 2131165393;
+			
+			// aapt resource value: 0x7F0700E1
+			public const int action_delete = 2131165409;
+			
+			// aapt resource value: 0x7F0700E0
+			public const int action_edit = 2131165408;
+			
+			// aapt resource value: 0x7F0700E6
+			public const int action_gridview = 2131165414;
+			
+			// aapt resource value: 0x7F0700EA
+			public const int action_highest_price = 2131165418;
+			
+			// aapt resource value: 0x7F0700E7
+			public const int action_home = 2131165415;
+			
+			// aapt resource value: 0x7F0700E9
+			public const int action_lowest_price = 2131165417;
+			
+			// aapt resource value: 0x7F0700EC
+			public const int action_newest = 2131165420;
 			
 			// aapt resource value: 0x7F0700D8
-			public const int action_gridview = 2131165400;
-			
-			// aapt resource value: 0x7F0700DC
-			public const int action_highest_price = 2131165404;
+			public const int action_popup_sortby_customerRating = 2131165400;
 			
 			// aapt resource value: 0x7F0700D9
-			public const int action_home = 2131165401;
+			public const int action_popup_sortby_date = 2131165401;
 			
-			// aapt resource value: 0x7F0700DB
-			public const int action_lowest_price = 2131165403;
+			// aapt resource value: 0x7F0700D7
+			public const int action_popup_sortby_highToLow = 2131165399;
 			
-			// aapt resource value: 0x7F0700DE
-			public const int action_newest = 2131165406;
-			
-			// aapt resource value: 0x7F0700CC
-			public const int action_popup_sortby_customerRating = 2131165388;
-			
-			// aapt resource value: 0x7F0700CD
-			public const int action_popup_sortby_date = 2131165389;
-			
-			// aapt resource value: 0x7F0700CB
-			public const int action_popup_sortby_highToLow = 2131165387;
-			
-			// aapt resource value: 0x7F0700CA
-			public const int action_popup_sortby_lowToHigh = 2131165386;
-			
-			// aapt resource value: 0x7F0700CE
-			public const int action_popup_sortby_nameAtoZ = 2131165390;
-			
-			// aapt resource value: 0x7F0700C9
-			public const int action_popup_sortby_popularity = 2131165385;
-			
-			// aapt resource value: 0x7F0700DD
-			public const int action_rating = 2131165405;
-			
-			// aapt resource value: 0x7F0700D5
-			public const int action_refresh = 2131165397;
-			
-			// aapt resource value: 0x7F0700C4
-			public const int action_reload = 2131165380;
-			
-			// aapt resource value: 0x7F0700C3
-			public const int action_search = 2131165379;
-			
-			// aapt resource value: 0x7F0700DF
-			public const int action_titleaz = 2131165407;
+			// aapt resource value: 0x7F0700D6
+			public const int action_popup_sortby_lowToHigh = 2131165398;
 			
 			// aapt resource value: 0x7F0700DA
-			public const int action_visit = 2131165402;
+			public const int action_popup_sortby_nameAtoZ = 2131165402;
+			
+			// aapt resource value: 0x7F0700D5
+			public const int action_popup_sortby_popularity = 2131165397;
+			
+			// aapt resource value: 0x7F0700EB
+			public const int action_rating = 2131165419;
+			
+			// aapt resource value: 0x7F0700E3
+			public const int action_refresh = 2131165411;
+			
+			// aapt resource value: 0x7F0700D0
+			public const int action_reload = 2131165392;
+			
+			// aapt resource value: 0x7F0700CF
+			public const int action_search = 2131165391;
+			
+			// aapt resource value: 0x7F0700ED
+			public const int action_titleaz = 2131165421;
+			
+			// aapt resource value: 0x7F0700E8
+			public const int action_visit = 2131165416;
+			
+			// aapt resource value: 0x7F070091
+			public const int btn_ProductReview_AddReview = 2131165329;
+			
+			// aapt resource value: 0x7F070088
+			public const int button_AddFavourites = 2131165320;
 			
 			// aapt resource value: 0x7F070089
-			public const int btn_ProductReview_AddReview = 2131165321;
+			public const int button_AddPriceAlert = 2131165321;
 			
-			// aapt resource value: 0x7F070080
-			public const int button_AddFavourites = 2131165312;
-			
-			// aapt resource value: 0x7F070081
-			public const int button_AddPriceAlert = 2131165313;
-			
-			// aapt resource value: 0x7F070056
-			public const int button_AddProductReview = 2131165270;
+			// aapt resource value: 0x7F070058
+			public const int button_AddProductReview = 2131165272;
 			
 			// aapt resource value: 0x7F07002B
 			public const int button_submit = 2131165227;
 			
-			// aapt resource value: 0x7F0700C1
-			public const int cameraitem = 2131165377;
+			// aapt resource value: 0x7F0700CD
+			public const int cameraitem = 2131165389;
 			
-			// aapt resource value: 0x7F0700BC
-			public const int catalogRecylcerView = 2131165372;
+			// aapt resource value: 0x7F0700C8
+			public const int catalogRecylcerView = 2131165384;
 			
-			// aapt resource value: 0x7F07007C
-			public const int checkbox1 = 2131165308;
+			// aapt resource value: 0x7F07007F
+			public const int checkbox1 = 2131165311;
 			
 			// aapt resource value: 0x7F07002A
 			public const int customviewweb_msg_ed = 2131165226;
@@ -355,8 +394,8 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070006
 			public const int drawer_layout = 2131165190;
 			
-			// aapt resource value: 0x7F070060
-			public const int drawer_listview = 2131165280;
+			// aapt resource value: 0x7F070062
+			public const int drawer_listview = 2131165282;
 			
 			// aapt resource value: 0x7F070013
 			public const int filter_AttributeName = 2131165203;
@@ -373,35 +412,35 @@ namespace DorlaVik
 			// aapt resource value: 0x7F07000E
 			public const int headerLayout_sortby = 2131165198;
 			
+			// aapt resource value: 0x7F07005C
+			public const int host = 2131165276;
+			
+			// aapt resource value: 0x7F0700CB
+			public const int iconTabCheckin = 2131165387;
+			
+			// aapt resource value: 0x7F070040
+			public const int id_toolbar = 2131165248;
+			
+			// aapt resource value: 0x7F07007E
+			public const int imageView1 = 2131165310;
+			
+			// aapt resource value: 0x7F07004E
+			public const int imageView_AttrImage = 2131165262;
+			
 			// aapt resource value: 0x7F07005A
-			public const int host = 2131165274;
+			public const int imageView_CategoryInfoWithImage_CategoryImage = 2131165274;
 			
-			// aapt resource value: 0x7F0700BF
-			public const int iconTabCheckin = 2131165375;
+			// aapt resource value: 0x7F070077
+			public const int imageView_CategoryProductImage = 2131165303;
 			
-			// aapt resource value: 0x7F07003E
-			public const int id_toolbar = 2131165246;
-			
-			// aapt resource value: 0x7F07007B
-			public const int imageView1 = 2131165307;
-			
-			// aapt resource value: 0x7F07004C
-			public const int imageView_AttrImage = 2131165260;
-			
-			// aapt resource value: 0x7F070058
-			public const int imageView_CategoryInfoWithImage_CategoryImage = 2131165272;
-			
-			// aapt resource value: 0x7F070074
-			public const int imageView_CategoryProductImage = 2131165300;
-			
-			// aapt resource value: 0x7F070064
-			public const int imageView_Close = 2131165284;
+			// aapt resource value: 0x7F070066
+			public const int imageView_Close = 2131165286;
 			
 			// aapt resource value: 0x7F070034
 			public const int imageView_DeliveryCost = 2131165236;
 			
-			// aapt resource value: 0x7F07009B
-			public const int imageView_IconImage = 2131165339;
+			// aapt resource value: 0x7F0700A3
+			public const int imageView_IconImage = 2131165347;
 			
 			// aapt resource value: 0x7F070001
 			public const int imageView_Info = 2131165185;
@@ -409,11 +448,11 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070036
 			public const int imageView_Next = 2131165238;
 			
-			// aapt resource value: 0x7F070055
-			public const int imageView_ProductInfoImage = 2131165269;
+			// aapt resource value: 0x7F070057
+			public const int imageView_ProductInfoImage = 2131165271;
 			
-			// aapt resource value: 0x7F070050
-			public const int imageView_ProductReviewRating = 2131165264;
+			// aapt resource value: 0x7F070052
+			public const int imageView_ProductReviewRating = 2131165266;
 			
 			// aapt resource value: 0x7F07001E
 			public const int imageView_Product_List_List_Image = 2131165214;
@@ -421,35 +460,35 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070020
 			public const int imageView_Product_List_Rating = 2131165216;
 			
-			// aapt resource value: 0x7F070091
-			public const int imageView_Rating = 2131165329;
+			// aapt resource value: 0x7F070099
+			public const int imageView_Rating = 2131165337;
 			
-			// aapt resource value: 0x7F07009C
-			public const int imageView_RecentImage = 2131165340;
+			// aapt resource value: 0x7F0700A4
+			public const int imageView_RecentImage = 2131165348;
 			
 			// aapt resource value: 0x7F07002F
 			public const int imageView_RetailerLogo = 2131165231;
 			
-			// aapt resource value: 0x7F0700B2
-			public const int imageView_RetailerProductListItem_NextPage = 2131165362;
+			// aapt resource value: 0x7F0700BE
+			public const int imageView_RetailerProductListItem_NextPage = 2131165374;
+			
+			// aapt resource value: 0x7F0700BA
+			public const int imageView_RetailerProductListItem_Stock = 2131165370;
+			
+			// aapt resource value: 0x7F0700B1
+			public const int imageView_Retailer_Product_List2_Info = 2131165361;
+			
+			// aapt resource value: 0x7F0700B6
+			public const int imageView_Retailer_Product_List2_NextPage = 2131165366;
+			
+			// aapt resource value: 0x7F0700AC
+			public const int imageView_Retailer_Product_List2_RetailerLogo = 2131165356;
+			
+			// aapt resource value: 0x7F0700AF
+			public const int imageView_Retailer_Product_List2_Shipping_Logo = 2131165359;
 			
 			// aapt resource value: 0x7F0700AE
-			public const int imageView_RetailerProductListItem_Stock = 2131165358;
-			
-			// aapt resource value: 0x7F0700A5
-			public const int imageView_Retailer_Product_List2_Info = 2131165349;
-			
-			// aapt resource value: 0x7F0700AA
-			public const int imageView_Retailer_Product_List2_NextPage = 2131165354;
-			
-			// aapt resource value: 0x7F0700A0
-			public const int imageView_Retailer_Product_List2_RetailerLogo = 2131165344;
-			
-			// aapt resource value: 0x7F0700A3
-			public const int imageView_Retailer_Product_List2_Shipping_Logo = 2131165347;
-			
-			// aapt resource value: 0x7F0700A2
-			public const int imageView_Retailer_Product_List2_Stock = 2131165346;
+			public const int imageView_Retailer_Product_List2_Stock = 2131165358;
 			
 			// aapt resource value: 0x7F070002
 			public const int imageView_Shipping = 2131165186;
@@ -463,236 +502,239 @@ namespace DorlaVik
 			// aapt resource value: 0x7F07002C
 			public const int imageView_UserOperation_Icon = 2131165228;
 			
-			// aapt resource value: 0x7F070062
-			public const int imageView_close = 2131165282;
+			// aapt resource value: 0x7F070064
+			public const int imageView_close = 2131165284;
 			
-			// aapt resource value: 0x7F070048
-			public const int imageView_tabicon = 2131165256;
+			// aapt resource value: 0x7F07004A
+			public const int imageView_tabicon = 2131165258;
 			
 			// aapt resource value: 0x7F070000
 			public const int imageview = 2131165184;
 			
-			// aapt resource value: 0x7F07008D
-			public const int img_DorlaVikAvgRate = 2131165325;
+			// aapt resource value: 0x7F070095
+			public const int img_DorlaVikAvgRate = 2131165333;
 			
-			// aapt resource value: 0x7F070071
-			public const int img_Nav_Tab = 2131165297;
+			// aapt resource value: 0x7F070074
+			public const int img_Nav_Tab = 2131165300;
 			
-			// aapt resource value: 0x7F070083
-			public const int img_ProductBig = 2131165315;
+			// aapt resource value: 0x7F07008B
+			public const int img_ProductBig = 2131165323;
 			
-			// aapt resource value: 0x7F07005D
-			public const int iv_useraccount = 2131165277;
+			// aapt resource value: 0x7F07005F
+			public const int iv_useraccount = 2131165279;
 			
-			// aapt resource value: 0x7F07005C
-			public const int left_drawer = 2131165276;
+			// aapt resource value: 0x7F07005E
+			public const int left_drawer = 2131165278;
 			
 			// aapt resource value: 0x7F070012
 			public const int linearLayout_CatalogRightDrawer = 2131165202;
 			
-			// aapt resource value: 0x7F070095
-			public const int linearLayout_Cons = 2131165333;
+			// aapt resource value: 0x7F07009D
+			public const int linearLayout_Cons = 2131165341;
 			
-			// aapt resource value: 0x7F0700B8
-			public const int linearLayout_Filter = 2131165368;
+			// aapt resource value: 0x7F0700C4
+			public const int linearLayout_Filter = 2131165380;
 			
 			// aapt resource value: 0x7F070004
 			public const int linearLayout_Left = 2131165188;
 			
+			// aapt resource value: 0x7F070056
+			public const int linearLayout_OutMost = 2131165270;
+			
+			// aapt resource value: 0x7F070051
+			public const int linearLayout_ProductReviewTop1 = 2131165265;
+			
 			// aapt resource value: 0x7F070054
-			public const int linearLayout_OutMost = 2131165268;
-			
-			// aapt resource value: 0x7F07004F
-			public const int linearLayout_ProductReviewTop1 = 2131165263;
-			
-			// aapt resource value: 0x7F070052
-			public const int linearLayout_ProductReviewTop2 = 2131165266;
+			public const int linearLayout_ProductReviewTop2 = 2131165268;
 			
 			// aapt resource value: 0x7F07002E
 			public const int linearLayout_ProductWebPage = 2131165230;
 			
-			// aapt resource value: 0x7F070093
-			public const int linearLayout_Pros = 2131165331;
+			// aapt resource value: 0x7F07009B
+			public const int linearLayout_Pros = 2131165339;
 			
-			// aapt resource value: 0x7F07009E
-			public const int linearLayout_RetailerProductList2 = 2131165342;
+			// aapt resource value: 0x7F0700AA
+			public const int linearLayout_RetailerProductList2 = 2131165354;
 			
-			// aapt resource value: 0x7F07009F
-			public const int linearLayout_Retailer_Product_List2_Left = 2131165343;
+			// aapt resource value: 0x7F0700AB
+			public const int linearLayout_Retailer_Product_List2_Left = 2131165355;
 			
-			// aapt resource value: 0x7F0700A6
-			public const int linearLayout_Retailer_Product_List2_Right = 2131165350;
+			// aapt resource value: 0x7F0700B2
+			public const int linearLayout_Retailer_Product_List2_Right = 2131165362;
 			
 			// aapt resource value: 0x7F070005
 			public const int linearLayout_Right = 2131165189;
 			
-			// aapt resource value: 0x7F0700BA
-			public const int linearLayout_SortBy = 2131165370;
+			// aapt resource value: 0x7F0700C6
+			public const int linearLayout_SortBy = 2131165382;
 			
 			// aapt resource value: 0x7F070037
 			public const int linearLayout_StockInformation = 2131165239;
 			
-			// aapt resource value: 0x7F070099
-			public const int linearLayout_Summary = 2131165337;
+			// aapt resource value: 0x7F0700A1
+			public const int linearLayout_Summary = 2131165345;
 			
-			// aapt resource value: 0x7F070097
-			public const int linearLayout_Verdict = 2131165335;
-			
-			// aapt resource value: 0x7F070082
-			public const int listView_AttrList = 2131165314;
-			
-			// aapt resource value: 0x7F070057
-			public const int listView_ProductReview = 2131165271;
-			
-			// aapt resource value: 0x7F070087
-			public const int ll_Product_StoreRating_NoPrices = 2131165319;
-			
-			// aapt resource value: 0x7F07007D
-			public const int mainToolbar = 2131165309;
-			
-			// aapt resource value: 0x7F07006F
-			public const int mainactivity_recyclerview = 2131165295;
-			
-			// aapt resource value: 0x7F07003F
-			public const int mapView = 2131165247;
-			
-			// aapt resource value: 0x7F0700D4
-			public const int menuPrice = 2131165396;
-			
-			// aapt resource value: 0x7F070070
-			public const int merchandlogo = 2131165296;
+			// aapt resource value: 0x7F07009F
+			public const int linearLayout_Verdict = 2131165343;
 			
 			// aapt resource value: 0x7F07008A
-			public const int myExpandableListView = 2131165322;
+			public const int listView_AttrList = 2131165322;
 			
-			// aapt resource value: 0x7F070088
-			public const int myExpandableListView_RetailerProduct = 2131165320;
+			// aapt resource value: 0x7F070073
+			public const int listView_MyList = 2131165299;
 			
-			// aapt resource value: 0x7F0700BB
-			public const int my_toolbar = 2131165371;
+			// aapt resource value: 0x7F070059
+			public const int listView_ProductReview = 2131165273;
 			
-			// aapt resource value: 0x7F070084
-			public const int myloading_progressBar1 = 2131165316;
-			
-			// aapt resource value: 0x7F0700D2
-			public const int option_brandcategory = 2131165394;
-			
-			// aapt resource value: 0x7F0700D1
-			public const int option_category = 2131165393;
-			
-			// aapt resource value: 0x7F0700D3
-			public const int option_home = 2131165395;
-			
-			// aapt resource value: 0x7F0700D0
-			public const int option_price_alert = 2131165392;
-			
-			// aapt resource value: 0x7F0700CF
-			public const int option_search = 2131165391;
-			
-			// aapt resource value: 0x7F07008C
-			public const int pb_ProductReviewRating = 2131165324;
-			
-			// aapt resource value: 0x7F0700C2
-			public const int photogalleryitem = 2131165378;
+			// aapt resource value: 0x7F07008F
+			public const int ll_Product_StoreRating_NoPrices = 2131165327;
 			
 			// aapt resource value: 0x7F070085
-			public const int productImages_viewpager = 2131165317;
+			public const int mainToolbar = 2131165317;
+			
+			// aapt resource value: 0x7F070071
+			public const int mainactivity_recyclerview = 2131165297;
+			
+			// aapt resource value: 0x7F070041
+			public const int mapView = 2131165249;
+			
+			// aapt resource value: 0x7F0700E2
+			public const int menuPrice = 2131165410;
+			
+			// aapt resource value: 0x7F070072
+			public const int merchandlogo = 2131165298;
+			
+			// aapt resource value: 0x7F070092
+			public const int myExpandableListView = 2131165330;
+			
+			// aapt resource value: 0x7F070090
+			public const int myExpandableListView_RetailerProduct = 2131165328;
+			
+			// aapt resource value: 0x7F0700C7
+			public const int my_toolbar = 2131165383;
+			
+			// aapt resource value: 0x7F07008C
+			public const int myloading_progressBar1 = 2131165324;
+			
+			// aapt resource value: 0x7F0700DE
+			public const int option_brandcategory = 2131165406;
+			
+			// aapt resource value: 0x7F0700DD
+			public const int option_category = 2131165405;
+			
+			// aapt resource value: 0x7F0700DF
+			public const int option_home = 2131165407;
+			
+			// aapt resource value: 0x7F0700DC
+			public const int option_price_alert = 2131165404;
+			
+			// aapt resource value: 0x7F0700DB
+			public const int option_search = 2131165403;
+			
+			// aapt resource value: 0x7F070094
+			public const int pb_ProductReviewRating = 2131165332;
+			
+			// aapt resource value: 0x7F0700CE
+			public const int photogalleryitem = 2131165390;
+			
+			// aapt resource value: 0x7F07008D
+			public const int productImages_viewpager = 2131165325;
 			
 			// aapt resource value: 0x7F070027
 			public const int productReview_ratingbar = 2131165223;
 			
-			// aapt resource value: 0x7F07007E
-			public const int productactivity_tabhost = 2131165310;
-			
 			// aapt resource value: 0x7F070086
-			public const int productimagesitem_imageview = 2131165318;
+			public const int productactivity_tabhost = 2131165318;
 			
-			// aapt resource value: 0x7F07004E
-			public const int progressBar_ProductReview = 2131165262;
+			// aapt resource value: 0x7F07008E
+			public const int productimagesitem_imageview = 2131165326;
 			
-			// aapt resource value: 0x7F070066
-			public const int rangesliderview_attrValue = 2131165286;
+			// aapt resource value: 0x7F070050
+			public const int progressBar_ProductReview = 2131165264;
+			
+			// aapt resource value: 0x7F070068
+			public const int rangesliderview_attrValue = 2131165288;
 			
 			// aapt resource value: 0x7F070011
 			public const int recyclerView_CatalogRight = 2131165201;
 			
-			// aapt resource value: 0x7F070043
-			public const int retailerMap_info_address = 2131165251;
-			
-			// aapt resource value: 0x7F070044
-			public const int retailerMap_info_distance = 2131165252;
-			
-			// aapt resource value: 0x7F070047
-			public const int retailerMap_info_info = 2131165255;
-			
-			// aapt resource value: 0x7F070040
-			public const int retailerMap_info_linearLayout = 2131165248;
-			
 			// aapt resource value: 0x7F070045
-			public const int retailerMap_info_price = 2131165253;
+			public const int retailerMap_info_address = 2131165253;
 			
 			// aapt resource value: 0x7F070046
-			public const int retailerMap_info_price_float = 2131165254;
+			public const int retailerMap_info_distance = 2131165254;
 			
-			// aapt resource value: 0x7F070041
-			public const int retailerMap_info_retailerLogo = 2131165249;
+			// aapt resource value: 0x7F070049
+			public const int retailerMap_info_info = 2131165257;
 			
 			// aapt resource value: 0x7F070042
-			public const int retailerMap_info_retailerName = 2131165250;
+			public const int retailerMap_info_linearLayout = 2131165250;
 			
-			// aapt resource value: 0x7F0700AB
-			public const int spinner_RetailerProduct = 2131165355;
+			// aapt resource value: 0x7F070047
+			public const int retailerMap_info_price = 2131165255;
+			
+			// aapt resource value: 0x7F070048
+			public const int retailerMap_info_price_float = 2131165256;
+			
+			// aapt resource value: 0x7F070043
+			public const int retailerMap_info_retailerLogo = 2131165251;
+			
+			// aapt resource value: 0x7F070044
+			public const int retailerMap_info_retailerName = 2131165252;
+			
+			// aapt resource value: 0x7F0700B7
+			public const int spinner_RetailerProduct = 2131165367;
 			
 			// aapt resource value: 0x7F07000B
 			public const int spinner_settingscountry = 2131165195;
 			
-			// aapt resource value: 0x7F0700C0
-			public const int tabTextView = 2131165376;
+			// aapt resource value: 0x7F0700CC
+			public const int tabTextView = 2131165388;
 			
-			// aapt resource value: 0x7F0700B6
-			public const int tabhost_RetailerProducts = 2131165366;
+			// aapt resource value: 0x7F0700C2
+			public const int tabhost_RetailerProducts = 2131165378;
 			
 			// aapt resource value: 0x7F070028
 			public const int textView1 = 2131165224;
 			
-			// aapt resource value: 0x7F070073
-			public const int textViewNewReview = 2131165299;
+			// aapt resource value: 0x7F070076
+			public const int textViewNewReview = 2131165302;
 			
 			// aapt resource value: 0x7F07003B
 			public const int textView_Address = 2131165243;
 			
-			// aapt resource value: 0x7F070079
-			public const int textView_Alert_Price = 2131165305;
+			// aapt resource value: 0x7F07007C
+			public const int textView_Alert_Price = 2131165308;
 			
-			// aapt resource value: 0x7F07007A
-			public const int textView_Alert_Price_Float = 2131165306;
+			// aapt resource value: 0x7F07007D
+			public const int textView_Alert_Price_Float = 2131165309;
+			
+			// aapt resource value: 0x7F07004F
+			public const int textView_AttrGroupName = 2131165263;
+			
+			// aapt resource value: 0x7F07004C
+			public const int textView_AttrName = 2131165260;
 			
 			// aapt resource value: 0x7F07004D
-			public const int textView_AttrGroupName = 2131165261;
+			public const int textView_AttrValue = 2131165261;
 			
-			// aapt resource value: 0x7F07004A
-			public const int textView_AttrName = 2131165258;
+			// aapt resource value: 0x7F070067
+			public const int textView_AttrValues = 2131165287;
 			
-			// aapt resource value: 0x7F07004B
-			public const int textView_AttrValue = 2131165259;
-			
-			// aapt resource value: 0x7F070065
-			public const int textView_AttrValues = 2131165285;
-			
-			// aapt resource value: 0x7F070059
-			public const int textView_CategoryInfoWithImage_CategoryName = 2131165273;
+			// aapt resource value: 0x7F07005B
+			public const int textView_CategoryInfoWithImage_CategoryName = 2131165275;
 			
 			// aapt resource value: 0x7F07001D
 			public const int textView_CategoryName = 2131165213;
 			
-			// aapt resource value: 0x7F070075
-			public const int textView_CategoryProductName = 2131165301;
+			// aapt resource value: 0x7F070078
+			public const int textView_CategoryProductName = 2131165304;
 			
 			// aapt resource value: 0x7F07003C
 			public const int textView_City = 2131165244;
 			
-			// aapt resource value: 0x7F070096
-			public const int textView_Cons_Content = 2131165334;
+			// aapt resource value: 0x7F07009E
+			public const int textView_Cons_Content = 2131165342;
 			
 			// aapt resource value: 0x7F070031
 			public const int textView_Currency = 2131165233;
@@ -709,26 +751,26 @@ namespace DorlaVik
 			// aapt resource value: 0x7F07003D
 			public const int textView_Distance = 2131165245;
 			
-			// aapt resource value: 0x7F070076
-			public const int textView_Dollar = 2131165302;
+			// aapt resource value: 0x7F070079
+			public const int textView_Dollar = 2131165305;
 			
-			// aapt resource value: 0x7F070078
-			public const int textView_Dollar2 = 2131165304;
+			// aapt resource value: 0x7F07007B
+			public const int textView_Dollar2 = 2131165307;
 			
-			// aapt resource value: 0x7F070090
-			public const int textView_Name = 2131165328;
+			// aapt resource value: 0x7F070098
+			public const int textView_Name = 2131165336;
 			
 			// aapt resource value: 0x7F070032
 			public const int textView_Price = 2131165234;
 			
-			// aapt resource value: 0x7F070077
-			public const int textView_Price_Float = 2131165303;
+			// aapt resource value: 0x7F07007A
+			public const int textView_Price_Float = 2131165306;
+			
+			// aapt resource value: 0x7F070055
+			public const int textView_ProductReviewCount = 2131165269;
 			
 			// aapt resource value: 0x7F070053
-			public const int textView_ProductReviewCount = 2131165267;
-			
-			// aapt resource value: 0x7F070051
-			public const int textView_ProductReviewRating = 2131165265;
+			public const int textView_ProductReviewRating = 2131165267;
 			
 			// aapt resource value: 0x7F070022
 			public const int textView_Product_List_CountryPriceSymbol = 2131165218;
@@ -745,92 +787,92 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070024
 			public const int textView_Product_List_List_Price_Float = 2131165220;
 			
-			// aapt resource value: 0x7F070094
-			public const int textView_Pros_Content = 2131165332;
+			// aapt resource value: 0x7F07009C
+			public const int textView_Pros_Content = 2131165340;
 			
-			// aapt resource value: 0x7F070092
-			public const int textView_Rating = 2131165330;
+			// aapt resource value: 0x7F07009A
+			public const int textView_Rating = 2131165338;
 			
-			// aapt resource value: 0x7F07009D
-			public const int textView_RecentText = 2131165341;
+			// aapt resource value: 0x7F0700A5
+			public const int textView_RecentText = 2131165349;
 			
 			// aapt resource value: 0x7F070030
 			public const int textView_RetailerName = 2131165232;
 			
-			// aapt resource value: 0x7F0700AF
-			public const int textView_RetailerProductListItem_Currency = 2131165359;
+			// aapt resource value: 0x7F0700BB
+			public const int textView_RetailerProductListItem_Currency = 2131165371;
 			
-			// aapt resource value: 0x7F0700B0
-			public const int textView_RetailerProductListItem_Price = 2131165360;
+			// aapt resource value: 0x7F0700BC
+			public const int textView_RetailerProductListItem_Price = 2131165372;
 			
-			// aapt resource value: 0x7F0700B1
-			public const int textView_RetailerProductListItem_Price_Float = 2131165361;
+			// aapt resource value: 0x7F0700BD
+			public const int textView_RetailerProductListItem_Price_Float = 2131165373;
 			
-			// aapt resource value: 0x7F0700AD
-			public const int textView_RetailerProductListItem_RetailerProductName = 2131165357;
+			// aapt resource value: 0x7F0700B9
+			public const int textView_RetailerProductListItem_RetailerProductName = 2131165369;
 			
 			// aapt resource value: 0x7F07003A
 			public const int textView_RetailerProductName = 2131165242;
 			
-			// aapt resource value: 0x7F0700B5
-			public const int textView_RetailerReview = 2131165365;
-			
-			// aapt resource value: 0x7F0700A7
-			public const int textView_Retailer_Product_List2_Currency = 2131165351;
-			
-			// aapt resource value: 0x7F0700A8
-			public const int textView_Retailer_Product_List2_Price = 2131165352;
-			
-			// aapt resource value: 0x7F0700A9
-			public const int textView_Retailer_Product_List2_Price_Float = 2131165353;
-			
-			// aapt resource value: 0x7F0700A1
-			public const int textView_Retailer_Product_List2_RetailerName = 2131165345;
-			
-			// aapt resource value: 0x7F0700A4
-			public const int textView_Retailer_Product_List2_Shipping = 2131165348;
-			
-			// aapt resource value: 0x7F0700AC
-			public const int textView_Retailer_Product_List_Internatioanl = 2131165356;
+			// aapt resource value: 0x7F0700C1
+			public const int textView_RetailerReview = 2131165377;
 			
 			// aapt resource value: 0x7F0700B3
-			public const int textView_ReviewAuthor = 2131165363;
+			public const int textView_Retailer_Product_List2_Currency = 2131165363;
 			
 			// aapt resource value: 0x7F0700B4
-			public const int textView_ReviewDate = 2131165364;
+			public const int textView_Retailer_Product_List2_Price = 2131165364;
+			
+			// aapt resource value: 0x7F0700B5
+			public const int textView_Retailer_Product_List2_Price_Float = 2131165365;
+			
+			// aapt resource value: 0x7F0700AD
+			public const int textView_Retailer_Product_List2_RetailerName = 2131165357;
+			
+			// aapt resource value: 0x7F0700B0
+			public const int textView_Retailer_Product_List2_Shipping = 2131165360;
+			
+			// aapt resource value: 0x7F0700B8
+			public const int textView_Retailer_Product_List_Internatioanl = 2131165368;
+			
+			// aapt resource value: 0x7F0700BF
+			public const int textView_ReviewAuthor = 2131165375;
+			
+			// aapt resource value: 0x7F0700C0
+			public const int textView_ReviewDate = 2131165376;
 			
 			// aapt resource value: 0x7F070003
 			public const int textView_Shipping = 2131165187;
 			
-			// aapt resource value: 0x7F07009A
-			public const int textView_Summary_Content = 2131165338;
+			// aapt resource value: 0x7F0700A2
+			public const int textView_Summary_Content = 2131165346;
 			
-			// aapt resource value: 0x7F070063
-			public const int textView_Title = 2131165283;
+			// aapt resource value: 0x7F070065
+			public const int textView_Title = 2131165285;
 			
 			// aapt resource value: 0x7F07002D
 			public const int textView_UserOperation = 2131165229;
 			
-			// aapt resource value: 0x7F0700BD
-			public const int textView_Value = 2131165373;
+			// aapt resource value: 0x7F0700C9
+			public const int textView_Value = 2131165385;
 			
-			// aapt resource value: 0x7F070098
-			public const int textView_Verdict_Content = 2131165336;
+			// aapt resource value: 0x7F0700A0
+			public const int textView_Verdict_Content = 2131165344;
 			
-			// aapt resource value: 0x7F070049
-			public const int textView_tabtitle = 2131165257;
+			// aapt resource value: 0x7F07004B
+			public const int textView_tabtitle = 2131165259;
 			
-			// aapt resource value: 0x7F070061
-			public const int textView_title = 2131165281;
+			// aapt resource value: 0x7F070063
+			public const int textView_title = 2131165283;
 			
 			// aapt resource value: 0x7F07000D
 			public const int textview_catalog_filterCounts = 2131165197;
 			
-			// aapt resource value: 0x7F0700B9
-			public const int textview_filters = 2131165369;
+			// aapt resource value: 0x7F0700C5
+			public const int textview_filters = 2131165381;
 			
-			// aapt resource value: 0x7F070068
-			public const int toolBar = 2131165288;
+			// aapt resource value: 0x7F07006A
+			public const int toolBar = 2131165290;
 			
 			// aapt resource value: 0x7F070007
 			public const int toolbar = 2131165191;
@@ -838,8 +880,8 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070010
 			public const int toolbar_catalog = 2131165200;
 			
-			// aapt resource value: 0x7F07008B
-			public const int tv_ADDREVIEWNODATA = 2131165323;
+			// aapt resource value: 0x7F070093
+			public const int tv_ADDREVIEWNODATA = 2131165331;
 			
 			// aapt resource value: 0x7F07000A
 			public const int tv_About_EmailLink = 2131165194;
@@ -847,32 +889,32 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070008
 			public const int tv_About_Thanks_Install_Upgrade = 2131165192;
 			
-			// aapt resource value: 0x7F0700BE
-			public const int tv_FilterSpinnerAttr = 2131165374;
+			// aapt resource value: 0x7F0700CA
+			public const int tv_FilterSpinnerAttr = 2131165386;
 			
-			// aapt resource value: 0x7F070072
-			public const int tv_Nav_Tab = 2131165298;
+			// aapt resource value: 0x7F070075
+			public const int tv_Nav_Tab = 2131165301;
 			
-			// aapt resource value: 0x7F07008F
-			public const int tv_ProductReviewCount = 2131165327;
+			// aapt resource value: 0x7F070097
+			public const int tv_ProductReviewCount = 2131165335;
 			
-			// aapt resource value: 0x7F07008E
-			public const int tv_ProductReviewOverall = 2131165326;
+			// aapt resource value: 0x7F070096
+			public const int tv_ProductReviewOverall = 2131165334;
 			
 			// aapt resource value: 0x7F070009
 			public const int tv_TermsOfServiceLink = 2131165193;
 			
-			// aapt resource value: 0x7F07005F
-			public const int tv_useremail = 2131165279;
+			// aapt resource value: 0x7F070061
+			public const int tv_useremail = 2131165281;
 			
-			// aapt resource value: 0x7F07005E
-			public const int tv_username = 2131165278;
+			// aapt resource value: 0x7F070060
+			public const int tv_username = 2131165280;
 			
-			// aapt resource value: 0x7F0700B7
-			public const int viewPager_RetailerProducts = 2131165367;
+			// aapt resource value: 0x7F0700C3
+			public const int viewPager_RetailerProducts = 2131165379;
 			
-			// aapt resource value: 0x7F07005B
-			public const int viewPager_category = 2131165275;
+			// aapt resource value: 0x7F07005D
+			public const int viewPager_category = 2131165277;
 			
 			private Id()
 			{
@@ -943,157 +985,169 @@ namespace DorlaVik
 			public const int Drawer_Retailer_MapList_Item = 2130903059;
 			
 			// aapt resource value: 0x7F030014
-			public const int googlemaps_nz_ms = 2130903060;
+			public const int ForgotPassword = 2130903060;
 			
 			// aapt resource value: 0x7F030015
-			public const int HomeTabIndictorView = 2130903061;
+			public const int googlemaps_nz_ms = 2130903061;
 			
 			// aapt resource value: 0x7F030016
-			public const int item_productattr = 2130903062;
+			public const int HomeTabIndictorView = 2130903062;
 			
 			// aapt resource value: 0x7F030017
-			public const int item_productattrgroup = 2130903063;
+			public const int item_productattr = 2130903063;
 			
 			// aapt resource value: 0x7F030018
-			public const int item_productreviewtop = 2130903064;
+			public const int item_productattrgroup = 2130903064;
 			
 			// aapt resource value: 0x7F030019
-			public const int item_productstorestop = 2130903065;
+			public const int item_productreviewtop = 2130903065;
 			
 			// aapt resource value: 0x7F03001A
-			public const int layout_productattrlist = 2130903066;
+			public const int item_productstorestop = 2130903066;
 			
 			// aapt resource value: 0x7F03001B
-			public const int layout_productinfoheder = 2130903067;
+			public const int layout_productattrlist = 2130903067;
 			
 			// aapt resource value: 0x7F03001C
-			public const int layout_productreview = 2130903068;
+			public const int layout_productinfoheder = 2130903068;
 			
 			// aapt resource value: 0x7F03001D
-			public const int layout_retailermaplist = 2130903069;
+			public const int layout_productreview = 2130903069;
 			
 			// aapt resource value: 0x7F03001E
-			public const int LayoutCellWithImage = 2130903070;
+			public const int layout_retailermaplist = 2130903070;
 			
 			// aapt resource value: 0x7F03001F
-			public const int LayoutHome = 2130903071;
+			public const int LayoutCellWithImage = 2130903071;
 			
 			// aapt resource value: 0x7F030020
-			public const int left_drawer = 2130903072;
+			public const int LayoutHome = 2130903072;
 			
 			// aapt resource value: 0x7F030021
-			public const int LeftDrawListHeader = 2130903073;
+			public const int left_drawer = 2130903073;
 			
 			// aapt resource value: 0x7F030022
-			public const int LeftRightEditTextLayout = 2130903074;
+			public const int LeftDrawListHeader = 2130903074;
 			
 			// aapt resource value: 0x7F030023
-			public const int LeftRightFilterTitleLayout = 2130903075;
+			public const int LeftRightEditTextLayout = 2130903075;
 			
 			// aapt resource value: 0x7F030024
-			public const int LeftRightRangeSlideLayout = 2130903076;
+			public const int LeftRightFilterTitleLayout = 2130903076;
 			
 			// aapt resource value: 0x7F030025
-			public const int LeftRightTextViewPriceRangeLayout = 2130903077;
+			public const int LeftRightRangeSlideLayout = 2130903077;
 			
 			// aapt resource value: 0x7F030026
-			public const int ListSelectedItem = 2130903078;
+			public const int LeftRightTextViewPriceRangeLayout = 2130903078;
 			
 			// aapt resource value: 0x7F030027
-			public const int loading = 2130903079;
+			public const int ListSelectedItem = 2130903079;
 			
 			// aapt resource value: 0x7F030028
-			public const int LoadingCell = 2130903080;
+			public const int loading = 2130903080;
 			
 			// aapt resource value: 0x7F030029
-			public const int LoadingDialog = 2130903081;
+			public const int LoadingCell = 2130903081;
 			
 			// aapt resource value: 0x7F03002A
-			public const int Login = 2130903082;
+			public const int LoadingDialog = 2130903082;
 			
 			// aapt resource value: 0x7F03002B
-			public const int mainactivity_nz_ms = 2130903083;
+			public const int Login = 2130903083;
 			
 			// aapt resource value: 0x7F03002C
-			public const int MerchandListLogo = 2130903084;
+			public const int mainactivity_nz_ms = 2130903084;
 			
 			// aapt resource value: 0x7F03002D
-			public const int nav_tab = 2130903085;
+			public const int MerchandListLogo = 2130903085;
 			
 			// aapt resource value: 0x7F03002E
-			public const int new_review = 2130903086;
+			public const int MyListLayout = 2130903086;
 			
 			// aapt resource value: 0x7F03002F
-			public const int price_alert_list_item = 2130903087;
+			public const int nav_tab = 2130903087;
 			
 			// aapt resource value: 0x7F030030
-			public const int prices_watch_list_item = 2130903088;
+			public const int new_review = 2130903088;
 			
 			// aapt resource value: 0x7F030031
-			public const int product_info_main = 2130903089;
+			public const int price_alert_list_item = 2130903089;
 			
 			// aapt resource value: 0x7F030032
-			public const int product_retailer_price = 2130903090;
+			public const int PriceAlertDetail = 2130903090;
 			
 			// aapt resource value: 0x7F030033
-			public const int ProductBigImage = 2130903091;
+			public const int prices_watch_list_item = 2130903091;
 			
 			// aapt resource value: 0x7F030034
-			public const int productimages_nz_ms = 2130903092;
+			public const int product_info_main = 2130903092;
 			
 			// aapt resource value: 0x7F030035
-			public const int productimagesitem_nz_ms = 2130903093;
+			public const int product_retailer_price = 2130903093;
 			
 			// aapt resource value: 0x7F030036
-			public const int ProductPricesList = 2130903094;
+			public const int ProductBigImage = 2130903094;
 			
 			// aapt resource value: 0x7F030037
-			public const int ProductReviewList = 2130903095;
+			public const int productimages_nz_ms = 2130903095;
 			
 			// aapt resource value: 0x7F030038
-			public const int ProductReviewListFoot = 2130903096;
+			public const int productimagesitem_nz_ms = 2130903096;
 			
 			// aapt resource value: 0x7F030039
-			public const int ProductReviewListHead = 2130903097;
+			public const int ProductPricesList = 2130903097;
 			
 			// aapt resource value: 0x7F03003A
-			public const int pros_and_cons_attribute_list_item = 2130903098;
+			public const int ProductReviewList = 2130903098;
 			
 			// aapt resource value: 0x7F03003B
-			public const int recent_list_item = 2130903099;
+			public const int ProductReviewListFoot = 2130903099;
 			
 			// aapt resource value: 0x7F03003C
-			public const int retailer_product_dictionary_list_item = 2130903100;
+			public const int ProductReviewListHead = 2130903100;
 			
 			// aapt resource value: 0x7F03003D
-			public const int retailer_product_international_list_title = 2130903101;
+			public const int pros_and_cons_attribute_list_item = 2130903101;
 			
 			// aapt resource value: 0x7F03003E
-			public const int retailer_product_list_item = 2130903102;
+			public const int recent_list_item = 2130903102;
 			
 			// aapt resource value: 0x7F03003F
-			public const int retailer_review_list_item = 2130903103;
+			public const int Register = 2130903103;
 			
 			// aapt resource value: 0x7F030040
-			public const int RetailerProduct = 2130903104;
+			public const int retailer_product_dictionary_list_item = 2130903104;
 			
 			// aapt resource value: 0x7F030041
-			public const int SearchHeaderLayout = 2130903105;
+			public const int retailer_product_international_list_title = 2130903105;
 			
 			// aapt resource value: 0x7F030042
-			public const int SearchLayout = 2130903106;
+			public const int retailer_product_list_item = 2130903106;
 			
 			// aapt resource value: 0x7F030043
-			public const int specs_item = 2130903107;
+			public const int retailer_review_list_item = 2130903107;
 			
 			// aapt resource value: 0x7F030044
-			public const int spinner_item = 2130903108;
+			public const int RetailerProduct = 2130903108;
 			
 			// aapt resource value: 0x7F030045
-			public const int Splash = 2130903109;
+			public const int SearchHeaderLayout = 2130903109;
 			
 			// aapt resource value: 0x7F030046
-			public const int tab_img_text = 2130903110;
+			public const int SearchLayout = 2130903110;
+			
+			// aapt resource value: 0x7F030047
+			public const int specs_item = 2130903111;
+			
+			// aapt resource value: 0x7F030048
+			public const int spinner_item = 2130903112;
+			
+			// aapt resource value: 0x7F030049
+			public const int Splash = 2130903113;
+			
+			// aapt resource value: 0x7F03004A
+			public const int tab_img_text = 2130903114;
 			
 			private Layout()
 			{
@@ -1119,13 +1173,16 @@ namespace DorlaVik
 			public const int main = 2131361796;
 			
 			// aapt resource value: 0x7F0A0005
-			public const int retailer_prodeuct_menu = 2131361797;
+			public const int PriceAlertMenu = 2131361797;
 			
 			// aapt resource value: 0x7F0A0006
-			public const int SearchMenu = 2131361798;
+			public const int retailer_prodeuct_menu = 2131361798;
 			
 			// aapt resource value: 0x7F0A0007
-			public const int SortByMenu = 2131361799;
+			public const int SearchMenu = 2131361799;
+			
+			// aapt resource value: 0x7F0A0008
+			public const int SortByMenu = 2131361800;
 			
 			private Menu()
 			{
