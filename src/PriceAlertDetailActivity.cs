@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 using Android.App;
 using Android.Content;
@@ -90,7 +91,9 @@ namespace DorlaVik
 			if (_op == "1") {
 				decimal bestPrice;
 				decimal.TryParse (_currentPrice, out bestPrice);
-				return DorlaVikWS.U_AddProductAlert (_tokenID, _alertType.ToString (), "", "0", _alertPrice.ToString ("0.00"), bestPrice, "0", _email, _productID.ToString ());
+				// The price goes to the service as text, with a '.' whatever the culture.
+				string priceBelow = _alertPrice.ToString ("0.00", CultureInfo.InvariantCulture);
+				return DorlaVikWS.U_AddProductAlert (_tokenID, _alertType.ToString (), "", "0", priceBelow, bestPrice, "0", _email, _productID.ToString ());
 			}
 
 			// The service takes the price of an update as a whole number.
