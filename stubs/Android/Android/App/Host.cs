@@ -53,9 +53,13 @@ namespace Android.App
 			if (app == null && a != typeof (Host).Assembly) { app = a; AppResources.Use (a); }
 		}
 
+		// A new application process: the activities, notifications and recorded intents of the last one go.
 		public static Application StartApplication (Type type)
 		{
 			UseAssembly (type.Assembly);
+			foreach (var a in BackStack) Destroy (a);
+			lock (StartedIntents) StartedIntents.Clear ();
+			lock (NotificationManager.Shown) NotificationManager.Shown.Clear ();
 			// Android creates it through its (IntPtr, JniHandleOwnership) constructor when it has one.
 			var ctor = type.GetConstructor (new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) });
 			Application = (Application) (ctor != null ? ctor.Invoke (new object[] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer }) : Activator.CreateInstance (type));
