@@ -791,9 +791,7 @@ namespace DorlaVik
                 strs.Add(item.ToString());
             }
             
-            // Note that OpenOrCreate does not truncate, so the file may keep stale trailing lines
-            // if FileWR does not handle that itself.
-            FileWR.SaveLines(fileFullPath, strs, FileMode.OpenOrCreate);            
+            FileWR.SaveLines(fileFullPath, strs, FileMode.Create);            
         }
 
         /// <summary>
