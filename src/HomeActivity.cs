@@ -283,9 +283,10 @@ namespace DorlaVik
 			foreach (CategoryInfo loadCategoryInfo in infos) {
 				_categoryInfoWithImageArrayAdapter.Add (loadCategoryInfo);
 			}
-			// Replaces the list the click handler indexes, so positions match the adapter's new
-			// content.
-			_listViewCategoryInfos = infos;
+			// The adapter draws from _listViewCategoryInfos, not from its own copy filled above, and the
+			// click handler indexes it too: it is refilled in place, keeping the deals entry.
+			_listViewCategoryInfos.RemoveAll (c => c.CategoryID != "-999");
+			_listViewCategoryInfos.AddRange (infos);
 			_categoryInfoWithImageArrayAdapter.NotifyDataSetChanged ();
 		}
 
