@@ -932,7 +932,7 @@ namespace DorlaVik
 
 						// The brand id comes as a string extra. When it is positive, the first
 						// page is fetched again with that manufacturer.
-						int.TryParse(this.Intent.Extras.GetString("brandID"),out this._brandID);
+						int.TryParse(this.Intent.GetStringExtra("brandID"),out this._brandID);
 
 						if (this._brandID > 0)
 						{
