@@ -173,6 +173,8 @@ namespace DorlaVikServer
 			var attrs = data.Attributes.Where (a => p.Attrs.ContainsKey (a.Id)).ToList ();
 			return new MobliePhoneAttributeGroup {
 				IsDisplay = true, Manufacturer = data.Brands.First (b => b.Id == p.Brand).Name,
+				// the data holds no dimensions: "0.00" each, as for a product without them
+				Length = "0.00", Width = "0.00", Height = "0.00", Weight = "0.00", ListDataDorlaVik = p.Added.ToString ("d MMM yyyy", Inv),
 				AttributeGroup = attrs.GroupBy (a => a.Group).Select ((g, i) => new AttributeGroups {
 					OrderID = i + 1, AttributeGroupName = g.Key,
 					AttributeGroupList = g.Select (a => new AttributeGroupList {
