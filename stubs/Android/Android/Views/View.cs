@@ -46,7 +46,9 @@ namespace Android.Views
 		}
 
 		public void SetPadding (int left, int top, int right, int bottom) { }
-		public void SetBackgroundResource (int resId) { }
+		// The background drawable's name, printed by views that show it (Button).
+		internal string Background;
+		public void SetBackgroundResource (int resId) => Background = resId == 0 ? null : Android.App.AppResources.Name ("Drawable", resId);
 		public void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable d) { }
 		public void SetBackgroundColor (Android.Graphics.Color color) { }
 

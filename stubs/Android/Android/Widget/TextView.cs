@@ -65,7 +65,7 @@ namespace Android.Widget
 	{
 		public Button (Context context) : base (context) { }
 		public Button (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public override IEnumerable<string> ScreenLines () { yield return "<" + Text + ">"; }
+		public override IEnumerable<string> ScreenLines () { yield return "<" + Text + ">" + (Background != null ? " [" + Background + "]" : ""); }
 	}
 
 	public class CompoundButton : Button
