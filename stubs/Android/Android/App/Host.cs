@@ -9,6 +9,8 @@
 //   Host.Pump();                          // runs the UI queue until idle (no queued work, no background work)
 //   Host.CurrentActivity, Host.BackStack
 //   Host.Click("id"), Host.Type("id", "text"), Host.Item("id", position), Host.Menu("id"), Host.Back()
+//   Host.Search("menu item id", "text")   // submits a query from the options menu's search view
+//   Host.Scroll("list id", position)      // scrolls a RecyclerView down to a row
 //   Host.Broadcast(intent)                // delivers to the app's BroadcastReceivers whose filter matches
 //   Host.TapNotification(id)              // sends the notification's content intent
 //   Host.Screen()                         // the current screen as text (see Screen.Print)
@@ -87,12 +89,13 @@ namespace Android.App
 		public static string Screen () => Android.App.Screen.Print ();
 
 		// The shown view with this id name: in the current activity's open dialogs first, then its content.
+		// An id the app sets in code has no name: "0x<hex>" names it; a view with no id is named by its tag or a button's text.
 		public static Android.Views.View Find (string idName)
 		{
 			var a = CurrentActivity ?? throw new InvalidOperationException ("No activity is running");
-			int id = AppResources.Id ("Id", idName);
+			int id = idName.StartsWith ("0x") ? Convert.ToInt32 (idName.Substring (2), 16) : AppResources.Id ("Id", idName);
 			var roots = Android.App.Screen.Dialogs (a).Reverse ().Select (d => d.ContentView).Concat (new [] { a.ContentView });
-			return roots.SelectMany (Android.App.Screen.Shown).FirstOrDefault (v => v.Id == id && id != -1)
+			return roots.SelectMany (Android.App.Screen.Shown).FirstOrDefault (v => id != -1 ? v.Id == id : v.Id == -1 && (v.Tag?.ToString () == idName || v is Android.Widget.Button b && b.Text == idName))
 				?? throw new InvalidOperationException ("No view '" + idName + "' is shown on " + a.GetType ().Name);
 		}
 
@@ -132,6 +135,14 @@ namespace Android.App
 			}
 		}
 
+		// Scrolls a list down to the row at a position: the rows down to it are shown (bound).
+		public static void Scroll (string idName, int position)
+		{
+			var rv = Find (idName) as Android.Support.V7.Widget.RecyclerView ?? throw new InvalidOperationException ("'" + idName + "' does not scroll");
+			rv.ShownUpTo = position;
+			Step (rv.Layout);
+		}
+
 		// Selects an item of the open popup menu, or of the options menu ("home": the up button).
 		public static void Menu (string idName)
 		{
@@ -142,6 +153,15 @@ namespace Android.App
 			var item = id == Android.Resource.Id.Home ? new Android.Views.MenuItem (id, null) : a.OptionsMenu?.FindItem (id);
 			if (item == null || !item.IsVisible) throw new InvalidOperationException ("No menu item '" + idName + "' is shown on " + a.GetType ().Name);
 			Step (() => a.OnOptionsItemSelected (item));
+		}
+
+		// Types a query into the search view of an options menu item and submits it.
+		public static void Search (string idName, string query)
+		{
+			var a = CurrentActivity ?? throw new InvalidOperationException ("No activity is running");
+			var view = a.OptionsMenu?.FindItem (AppResources.Id ("Id", idName))?.ActionView as Android.Support.V7.Widget.SearchView
+				?? throw new InvalidOperationException ("No search view '" + idName + "' is shown on " + a.GetType ().Name);
+			Step (() => view.Submit (query));
 		}
 
 		// The back key: closes a popup menu or the top dialog, else goes to the activity.

@@ -61,6 +61,14 @@ namespace Android.Support.V7.Widget
 		internal readonly EditText Query;
 		internal Android.App.SearchableInfo SearchableInfo;
 		public void SetSearchableInfo (Android.App.SearchableInfo info) => SearchableInfo = info;
+
+		// Submitting sends the searchable activity ACTION_SEARCH with the query ("query"), as Android's SearchView does.
+		internal void Submit (string text)
+		{
+			Query.Text = text;
+			if (SearchableInfo == null) return;
+			Context.StartActivity (new Intent (Intent.ActionSearch) { Component = SearchableInfo.SearchActivity }.PutExtra ("query", text));
+		}
 	}
 
 	public class AppCompatSpinner : Spinner
