@@ -746,9 +746,8 @@ namespace DorlaVik
 				tempMaxPrice = -1;
 			}
 			
-			// An empty or non-positive box becomes -1 just above, so the swap below also acts on
-			// it. For example, min 500 with max left empty gives MinPrice -1 and MaxPrice 500.
-			if(tempMinPrice>tempMaxPrice){
+			// The bounds are swapped only when both are given; an empty box (-1) stays "none".
+			if(tempMaxPrice>0 && tempMinPrice>tempMaxPrice){
 				searchParameters.MinPrice = tempMaxPrice;  
 				searchParameters.MaxPrice = tempMinPrice; 
 

@@ -714,13 +714,16 @@ namespace DorlaVik
 			button_ClearAllButton.Text = "Clear All";
 			button_ClearAllButton.SetPadding (25, 0, 25, 0);
 			button_ClearAllButton.Click += (sender, e) => {
-				// This only resets the controls. No search runs until Apply is pressed. The
-				// sliders are not reset.
+				// This only resets the controls. No search runs until Apply is pressed.
 				minPriceEditText.Text = "";
 				maxPriceEditText.Text = "";
 
 				foreach(Spinner spinner in spinnerList){
 					spinner.SetSelection(0);
+				}
+				foreach (RangeSlider.RangeSliderView rangeslider in rangesliderviewList) {
+					rangeslider.LeftValue = rangeslider.MinValue;
+					rangeslider.RightValue = rangeslider.MaxValue;
 				}
 				MyDorlaVikGA.TrackEvent("SearchActivity", "Click Filter","Clear All");
 			};
@@ -764,10 +767,8 @@ namespace DorlaVik
 				maxPrice = -1;
 			}
 
-			// Swaps the bounds when min is above max. With one side missing this also moves -1
-			// into MinPrice. For example, min 50 with max blank is sent as MinPrice -1, MaxPrice
-			// 50.
-			if (minPrice > maxPrice) {
+			// Swaps the bounds when both are given and min is above max.
+			if (maxPrice > 0 && minPrice > maxPrice) {
 				searchParameters.MinPrice = maxPrice;
 				searchParameters.MaxPrice = minPrice;
 			}
