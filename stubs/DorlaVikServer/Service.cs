@@ -172,7 +172,8 @@ namespace DorlaVikServer
 			var p = data.Products.First (x => x.Id == pId);
 			var attrs = data.Attributes.Where (a => p.Attrs.ContainsKey (a.Id)).ToList ();
 			return new MobliePhoneAttributeGroup {
-				IsDisplay = true, Manufacturer = data.Brands.First (b => b.Id == p.Brand).Name,
+				IsDisplay = true, Manufacturer = data.Brands.First (b => b.Id == p.Brand).Name, ListDataDorlaVik = p.Added.ToString ("d MMM yyyy", Inv),
+				Length = Size (p, 0, " mm"), Width = Size (p, 1, " mm"), Height = Size (p, 2, " mm"), Weight = Size (p, 3, " g"),
 				AttributeGroup = attrs.GroupBy (a => a.Group).Select ((g, i) => new AttributeGroups {
 					OrderID = i + 1, AttributeGroupName = g.Key,
 					AttributeGroupList = g.Select (a => new AttributeGroupList {
@@ -180,6 +181,11 @@ namespace DorlaVikServer
 					}).ToArray ()
 				}).ToArray ()
 			};
+		}
+
+		static string Size (Product p, int i, string unit)
+		{
+			return (p.Size == null ? 0 : p.Size [i]).ToString ("0.00", Inv) + unit;
 		}
 
 		static string AttrText (Attribute a, double v)

@@ -46,6 +46,8 @@ namespace DorlaVikServer
 		public double Rating;
 		public DateTime Added;
 		public string Desc;
+		/// <summary>Length, width and height in mm and weight in g; none when unknown.</summary>
+		public double[] Size;
 		/// <summary>Attribute id to a value id (list) or a number (range, slider).</summary>
 		public Dictionary<int, double> Attrs = new Dictionary<int, double> ();
 	}
