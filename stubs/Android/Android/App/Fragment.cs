@@ -17,7 +17,8 @@ namespace Android.App
 		public int Id { get; internal set; }
 		public View View { get; internal set; }
 		public bool IsAdded => Activity != null;
-		public bool IsVisible => Activity != null;
+		// As on Android: added, with a view that is shown (a DialogFragment built in OnCreateDialog has none).
+		public bool IsVisible => Activity != null && View != null && View.Visibility == ViewStates.Visible;
 		public FragmentManager FragmentManager => Activity?.FragmentManager;
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Current;
 		public string GetString (int resId) => Resources.GetString (resId);

@@ -39,6 +39,7 @@ namespace Android.App
 				Toast.Shown.Clear ();
 			}
 			lock (Host.StartedIntents) {
+				printedIntents = Math.Min (printedIntents, Host.StartedIntents.Count);	// a new application process cleared them
 				for (; printedIntents < Host.StartedIntents.Count; printedIntents++) sb.AppendLine ("started: " + Describe (Host.StartedIntents [printedIntents]));
 			}
 			lock (NotificationManager.Shown)

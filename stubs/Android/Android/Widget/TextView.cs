@@ -35,7 +35,8 @@ namespace Android.Widget
 		public float TextSize { get; set; } = 14;
 		public void SetTypeface (Typeface tf, TypefaceStyle style) { }
 		public void SetSingleLine (bool single) { }
-		public void SetCompoundDrawables (Drawable left, Drawable top, Drawable right, Drawable bottom) { }
+		Drawable leftDrawable;	// printed before the text
+		public void SetCompoundDrawables (Drawable left, Drawable top, Drawable right, Drawable bottom) => leftDrawable = left;
 		public void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom) { }
 
 		internal override void Inflated (XElement e)
@@ -46,7 +47,7 @@ namespace Android.Widget
 
 		public override IEnumerable<string> ScreenLines ()
 		{
-			if (Text != "") yield return Text;
+			if (Text != "") yield return (leftDrawable != null ? leftDrawable + " " : "") + Text;
 			else if (this is EditText && Hint != null) yield return "(" + Hint + ")";
 		}
 
