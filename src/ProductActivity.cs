@@ -175,12 +175,14 @@ namespace DorlaVik
             _textView_Title.Text = _productInfo.ProductName;
 
 			var viewList = new List<View> ();
+			// A reload (menu option_price_alert) puts new pages under the tabs and handlers the first load added.
+			bool firstLoad = tabsNameDic.Count == 0;
             int tabCount = 0;
 
 			//Init View1
 			View tabviewPrice = CreateTabView("Prices", Resource.Drawable.tab_checkin);
-			_tabHost.AddTab (_tabHost.NewTabSpec ("Prices").SetIndicator (tabviewPrice).SetContent (Resource.Id.ProductInfoViewPager));
-			tabsNameDic.Add (tabCount, "Prices");
+			if (firstLoad) _tabHost.AddTab (_tabHost.NewTabSpec ("Prices").SetIndicator (tabviewPrice).SetContent (Resource.Id.ProductInfoViewPager));
+			if (firstLoad) tabsNameDic.Add (tabCount, "Prices");
 			tabCount++;
 
 
@@ -316,8 +318,8 @@ namespace DorlaVik
 
 			//Init View2
 			View tabviewReview = CreateTabView("Reviews", Resource.Drawable.icon_tab_reviews);
-			_tabHost.AddTab (_tabHost.NewTabSpec ("Reviews").SetIndicator (tabviewReview).SetContent (Resource.Id.ProductInfoViewPager));
-			tabsNameDic.Add (tabCount, "Reviews");
+			if (firstLoad) _tabHost.AddTab (_tabHost.NewTabSpec ("Reviews").SetIndicator (tabviewReview).SetContent (Resource.Id.ProductInfoViewPager));
+			if (firstLoad) tabsNameDic.Add (tabCount, "Reviews");
 			tabCount++;
 
 
@@ -352,8 +354,8 @@ namespace DorlaVik
 
 			//Init View3
 			View tabviewSpec = CreateTabView("Specs", Resource.Drawable.icon_tab_specs);
-			_tabHost.AddTab (_tabHost.NewTabSpec ("Specs").SetIndicator (tabviewSpec).SetContent (Resource.Id.ProductInfoViewPager));
-			tabsNameDic.Add (tabCount, "Specs");
+			if (firstLoad) _tabHost.AddTab (_tabHost.NewTabSpec ("Specs").SetIndicator (tabviewSpec).SetContent (Resource.Id.ProductInfoViewPager));
+			if (firstLoad) tabsNameDic.Add (tabCount, "Specs");
 			tabCount++;
 
 			var linearLayout_ProductSpec = BuildProductDescAndAttrView(_productAttributeGroup);
@@ -361,8 +363,8 @@ namespace DorlaVik
 
 			//Init View4 store list
 			View tabviewStore = CreateTabView("Stores", Resource.Drawable.icon_tab_stores);
-			_tabHost.AddTab (_tabHost.NewTabSpec ("Stores").SetIndicator (tabviewStore).SetContent (Resource.Id.ProductInfoViewPager));
-			tabsNameDic.Add (tabCount, "Stores");
+			if (firstLoad) _tabHost.AddTab (_tabHost.NewTabSpec ("Stores").SetIndicator (tabviewStore).SetContent (Resource.Id.ProductInfoViewPager));
+			if (firstLoad) tabsNameDic.Add (tabCount, "Stores");
 			tabCount++;
 
 
@@ -385,12 +387,12 @@ namespace DorlaVik
 			_viewPager_ProductInfo.Adapter = pagerAdapter;
 
 			// Tab and pager each update the other, so either control keeps them on the same page.
-			_tabHost.TabChanged += (sender, e) => {
+			if (firstLoad) _tabHost.TabChanged += (sender, e) => {
 				this._viewPager_ProductInfo.CurrentItem = this._tabHost.CurrentTab;
                 this.TrackTabEvent(this._tabHost.CurrentTab);
 			};
 
-			_viewPager_ProductInfo.PageScrolled += (sender, e) => {
+			if (firstLoad) _viewPager_ProductInfo.PageScrolled += (sender, e) => {
 				this._tabHost.CurrentTab = this._viewPager_ProductInfo.CurrentItem;
                 this.TrackTabEvent(this._tabHost.CurrentTab);
 			};

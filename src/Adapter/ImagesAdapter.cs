@@ -52,7 +52,7 @@ namespace DorlaVik.Adapter
         {            
             View view = _listView[position];
 
-            ImageView imageView = view.FindViewById<ImageView>(Resource.Id.imageview);
+            ImageView imageView = view.FindViewById<ImageView>(Resource.Id.productimagesitem_imageview);
             string imageUrl = imageView.Tag.ToString();
             // Paths without an http or https scheme are treated as relative and get the image host
             // prepended.

@@ -508,9 +508,6 @@ namespace DorlaVik
 			// aapt resource value: 0x7F07004A
 			public const int imageView_tabicon = 2131165258;
 			
-			// aapt resource value: 0x7F070000
-			public const int imageview = 2131165184;
-			
 			// aapt resource value: 0x7F070095
 			public const int img_DorlaVikAvgRate = 2131165333;
 			
