@@ -172,9 +172,8 @@ namespace DorlaVikServer
 			var p = data.Products.First (x => x.Id == pId);
 			var attrs = data.Attributes.Where (a => p.Attrs.ContainsKey (a.Id)).ToList ();
 			return new MobliePhoneAttributeGroup {
-				IsDisplay = true, Manufacturer = data.Brands.First (b => b.Id == p.Brand).Name,
-				// the data holds no dimensions: "0.00" each, as for a product without them
-				Length = "0.00", Width = "0.00", Height = "0.00", Weight = "0.00", ListDataDorlaVik = p.Added.ToString ("d MMM yyyy", Inv),
+				IsDisplay = true, Manufacturer = data.Brands.First (b => b.Id == p.Brand).Name, ListDataDorlaVik = p.Added.ToString ("d MMM yyyy", Inv),
+				Length = Size (p, 0, " mm"), Width = Size (p, 1, " mm"), Height = Size (p, 2, " mm"), Weight = Size (p, 3, " g"),
 				AttributeGroup = attrs.GroupBy (a => a.Group).Select ((g, i) => new AttributeGroups {
 					OrderID = i + 1, AttributeGroupName = g.Key,
 					AttributeGroupList = g.Select (a => new AttributeGroupList {
@@ -182,6 +181,11 @@ namespace DorlaVikServer
 					}).ToArray ()
 				}).ToArray ()
 			};
+		}
+
+		static string Size (Product p, int i, string unit)
+		{
+			return (p.Size == null ? 0 : p.Size [i]).ToString ("0.00", Inv) + unit;
 		}
 
 		static string AttrText (Attribute a, double v)
