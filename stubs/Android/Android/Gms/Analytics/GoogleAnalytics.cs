@@ -20,6 +20,9 @@ namespace Android.Gms.Analytics
 		// Every hit sent in this run, in order, with the screen name set when it was sent.
 		public static readonly List<IDictionary<string, string>> SentHits = new List<IDictionary<string, string>> ();
 
+		// The install referrer CampaignTrackingReceiver was given, until a hit carries it.
+		internal static string Campaign;
+
 		string screenName;
 
 		public void EnableExceptionReporting (bool enable) { }
@@ -31,8 +34,11 @@ namespace Android.Gms.Analytics
 			var sent = new Dictionary<string, string> (hit);
 			if (screenName != null)
 				sent ["screen"] = screenName;
-			lock (SentHits)
+			lock (SentHits) {
+				if (Campaign != null) sent ["campaign"] = Campaign;
+				Campaign = null;
 				SentHits.Add (sent);
+			}
 			Android.Util.Log.Debug ("GAv4", string.Join (", ", sent.Select (p => p.Key + "=" + p.Value)));
 		}
 	}
