@@ -27,7 +27,10 @@ namespace DorlaVikHost
 				switch (args [i]) {
 				case "--data-dir": Host.DataFolder = v; break;
 				case "--locale": Host.LocaleCountry = v; break;
-				case "--location": Host.Latitude = double.Parse (v.Split (',') [0]); Host.Longitude = double.Parse (v.Split (',') [1]); break;
+				case "--location":
+					Host.Latitude = double.Parse (Before (v, ','), System.Globalization.CultureInfo.InvariantCulture);
+					Host.Longitude = double.Parse (After (v, ','), System.Globalization.CultureInfo.InvariantCulture);
+					break;
 				case "--image": Host.ImageFile = System.IO.Path.GetFullPath (v); break;
 				case "--activity": activity = app.GetType ("DorlaVik." + v) ?? app.GetType (v) ?? throw new ArgumentException ("No activity " + v); break;
 				case "--action": intent.SetAction (v); break;
