@@ -525,7 +525,7 @@ namespace DorlaVik
             // accept, so indexed links reopen this page.
             App_Uri = Uri.Parse("android-app://DorlaVik.Android/" + this.Resources.GetString(Resource.String.DataScheme_App) +"/"+ this.Resources.GetString(Resource.String.DataHost_App) +"/product/pid=" + _productID.ToString());
             Web_Uri = Uri.Parse(this.Resources.GetString(Resource.String.DataScheme_Web) + "://" + this.Resources.GetString(Resource.String.DataHost_Web) + "/" + Utility.FilterInvalidNameChar(_productInfo.ProductName) + "/p-" + _productID.ToString() + ".aspx");
-            GoogleIndexTitle = Title;
+            GoogleIndexTitle = _productInfo.ProductName;
         }
 
         protected override void OnActivityResult (int requestCode, Android.App.Result resultCode, Intent data)

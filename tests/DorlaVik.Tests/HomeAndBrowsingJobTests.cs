@@ -129,7 +129,8 @@ namespace DorlaVik.Tests
 			}
 			string home = "\"DorlaVik app home\" https://www.dorlavik.example android-app://DorlaVik.Android/dorlavik/dorlavik.example/home";
 			string catalog = "\"Digital Cameras\" https://www.dorlavik.example/Digital-Cameras/c-2101.aspx android-app://DorlaVik.Android/dorlavik/dorlavik.example/catalog/c=2101";
-			Assert.Equal (new [] { "end " + home, "start " + catalog, "end " + catalog, "start " + home },
+			string product = "\"Kea Lite 64GB\" https://www.dorlavik.example/Kea-Lite-64GB/p-103.aspx android-app://DorlaVik.Android/dorlavik/dorlavik.example/product/pid=103";
+			Assert.Equal (new [] { "end " + home, "start " + catalog, "end " + catalog, "start " + product, "start " + home, "end " + product },
 				log.ToString ().Split ('\n').Where (l => l.StartsWith ("D/AppIndex: ")).Select (l => l.Substring (12).Replace ("http://schema.org/ViewAction ", "").TrimEnd ()));
 		}
 	}
