@@ -12,7 +12,7 @@ namespace DorlaVikHost
 	{
 		const string Usage = "usage: DorlaVikHost [--data-dir DIR] [--locale CC] [--location LAT,LON] [--image FILE]\n"
 			+ "  [--activity CLASS] [--action ACTION] [--uri URI] [--extra NAME=TEXT] [--int NAME=N] [steps...]\n"
-			+ "steps: click:ID type:ID=TEXT item:ID=POS menu:ID back drawer push:BODY broadcast:ACTION[:NAME=TEXT]\n"
+			+ "steps: click:ID type:ID=TEXT item:ID=POS search:ID=TEXT scroll:ID=POS menu:ID back drawer push:BODY broadcast:ACTION[:NAME=TEXT]\n"
 			+ "  query:URI:ARG token notification:ID marker:I";
 
 		static int Main (string[] args)
@@ -64,6 +64,8 @@ namespace DorlaVikHost
 			case "click": Host.Click (rest); break;
 			case "type": Host.Type (Before (rest, '='), After (rest, '=')); break;
 			case "item": Host.Item (Before (rest, '='), int.Parse (After (rest, '='))); break;
+			case "search": Host.Search (Before (rest, '='), After (rest, '=')); break;
+			case "scroll": Host.Scroll (Before (rest, '='), int.Parse (After (rest, '='))); break;
 			case "menu": Host.Menu (rest); break;
 			case "back": Host.Back (); break;
 			case "drawer": // a swipe from the left edge opens the side drawer

@@ -583,6 +583,9 @@ namespace DorlaVik
 			// aapt resource value: 0x7F070059
 			public const int listView_ProductReview = 2131165273;
 			
+			// aapt resource value: 0x7F0700EE
+			public const int listView_RetailerMapList = 2131165422;
+			
 			// aapt resource value: 0x7F07008F
 			public const int ll_Product_StoreRating_NoPrices = 2131165327;
 			

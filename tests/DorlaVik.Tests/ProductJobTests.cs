@@ -128,9 +128,7 @@ namespace DorlaVik.Tests
 			Assert.Contains ("Harbour Queen Street", rows [1]);
 			Assert.Contains ("Koala Bourke Street", rows [3]);
 
-			var pager = (Android.Support.V4.View.ViewPager) Host.Find ("ProductInfoViewPager");
-			var stores = Enumerable.Range (0, pager.ChildCount).Select (pager.GetChildAt).OfType<ListView> ().Single ();
-			screen = Step (() => stores.PerformItemClick (stores.GetChildAt (0), 0, 0));
+			screen = Step (() => Host.Item ("listView_RetailerMapList", 0));
 			Assert.IsType<GoogleMapActivity> (Host.CurrentActivity);
 			Assert.Contains ("retailerMap_info_address: Harbour Lambton Quay", screen);
 		}
@@ -198,7 +196,7 @@ namespace DorlaVik.Tests
 			Host.Item ("productactivity_tabhost", 1);
 			Host.Click ("button_AddProductReview");
 			Assert.Contains ("toast: Please select a rating.", Step (() => Host.Click ("button_submit")));
-			((RatingBar) Host.Find ("productReview_ratingbar")).Rating = 3;
+			Host.Item ("productReview_ratingbar", 3);
 			Assert.Contains ("toast: Please retype title.", Step (() => Host.Click ("button_submit")));
 			Host.Type ("customviewweb_title_ed", "Fair for the price");
 			Assert.Contains ("toast: Please retype review.", Step (() => Host.Click ("button_submit")));
@@ -215,7 +213,7 @@ namespace DorlaVik.Tests
 			Host.Item ("tabhost_RetailerProducts", 1);
 			Host.Click ("btn_ProductReview_AddReview");
 			Assert.Contains ("toast: Please select a rating.", Step (() => Host.Click ("button_submit")));
-			((RatingBar) Host.Find ("productReview_ratingbar")).Rating = 3;
+			Host.Item ("productReview_ratingbar", 3);
 			Assert.Contains ("toast: Please retype review.", Step (() => Host.Click ("button_submit")));
 			Host.Type ("customviewweb_msg_ed", "Courier was on time this time.");
 			Assert.Contains ("toast: Thanks for your review. It will be displayed shortly online.", Step (() => Host.Click ("button_submit")));

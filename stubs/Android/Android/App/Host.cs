@@ -113,7 +113,7 @@ namespace Android.App
 			Step (() => v.Text = text);
 		}
 
-		// Picks the item at a position: a list row (scrolled to and clicked), a spinner choice, a tab or a page.
+		// Picks the item at a position: a list row (scrolled to and clicked), a spinner choice, a rating, a tab or a page.
 		public static void Item (string idName, int position)
 		{
 			switch (Find (idName)) {
@@ -121,7 +121,8 @@ namespace Android.App
 			case Android.Widget.AdapterView list:
 				list.ShownUpTo = position;
 				UiQueue.Run (list.Layout);
-				Step (() => list.PerformItemClick (list.GetChildAt (position), position, position));
+				if (!list.Unselectable.Contains (list.GetChildAt (position)))	// a header or footer added as not selectable does not answer
+					Step (() => list.PerformItemClick (list.GetChildAt (position), position, position));
 				break;
 			case Android.Support.V7.Widget.RecyclerView rv:
 				rv.ShownUpTo = position;
@@ -129,6 +130,7 @@ namespace Android.App
 				var row = rv.Row (position) ?? throw new InvalidOperationException ("'" + idName + "' has no row " + position);
 				Step (() => row.PerformClick ());
 				break;
+			case Android.Widget.RatingBar r: Step (() => r.Rating = position); break;	// the N-th star
 			case Android.Widget.TabHost t: Step (() => t.CurrentTab = position); break;
 			case Android.Support.V4.View.ViewPager p: Step (() => p.CurrentItem = position); break;
 			default: throw new InvalidOperationException ("'" + idName + "' holds no items");

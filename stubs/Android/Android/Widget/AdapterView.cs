@@ -26,6 +26,7 @@ namespace Android.Widget
 		internal IAdapter RawAdapter;
 		internal readonly List<View> Headers = new List<View> (), Footers = new List<View> ();
 		internal readonly List<View> Rows = new List<View> ();
+		internal readonly HashSet<View> Unselectable = new HashSet<View> ();	// headers and footers added as not selectable
 		internal int ShownUpTo = -1;	// the host scrolled down to this row
 		readonly List<int> rowTypes = new List<int> ();
 		bool layoutPosted;
@@ -144,10 +145,10 @@ namespace Android.Widget
 		public int HeaderViewsCount => Headers.Count;
 		public int FooterViewsCount => Footers.Count;
 		public void AddHeaderView (View v) => AddHeaderView (v, null, true);
-		public void AddHeaderView (View v, Java.Lang.Object data, bool isSelectable) { Headers.Add (v); RequestLayout (); }
+		public void AddHeaderView (View v, Java.Lang.Object data, bool isSelectable) { Headers.Add (v); if (!isSelectable) Unselectable.Add (v); RequestLayout (); }
 		public bool RemoveHeaderView (View v) { bool r = Headers.Remove (v); if (r) { RemoveView (v); RequestLayout (); } return r; }
 		public void AddFooterView (View v) => AddFooterView (v, null, true);
-		public void AddFooterView (View v, Java.Lang.Object data, bool isSelectable) { Footers.Add (v); RequestLayout (); }
+		public void AddFooterView (View v, Java.Lang.Object data, bool isSelectable) { Footers.Add (v); if (!isSelectable) Unselectable.Add (v); RequestLayout (); }
 		public bool RemoveFooterView (View v) { bool r = Footers.Remove (v); if (r) { RemoveView (v); RequestLayout (); } return r; }
 		public void SetHeaderDividersEnabled (bool enabled) { }
 		public void SetFooterDividersEnabled (bool enabled) { }
