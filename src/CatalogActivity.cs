@@ -464,7 +464,7 @@ namespace DorlaVik
 		{
 			this._searchParameters = new SearchParameters();
 			this._searchParameters.CategoryID = this._categoryID;  
-			this._searchParameters.ManufacturerID = 0;  
+			this._searchParameters.ManufacturerID = this._brandID;  
 			// -1 means no price bound. FilterSearch uses the same value for an empty box.
 			this._searchParameters.MinPrice = -1;  
 			this._searchParameters.MaxPrice = -1;  
@@ -935,8 +935,6 @@ namespace DorlaVik
 
 						if (this._brandID > 0)
 						{
-							// Kept in the parameters, so later pages and sorts stay with the brand.
-							this._searchParameters.ManufacturerID = this._brandID;
 							this._searchProductResult = DorlaVikWS.S_SearchProduct("", this._categoryID, this._brandID, this._searchParameters.MinPrice, this._searchParameters.MaxPrice, this._searchParameters.AttributeIDs.ToArray(), this._searchParameters.AttributeRangeIDs.ToArray(), Static_PageSize, this._searchParameters.PageIndex, this._searchParameters.SortBy,this._searchParameters.MinDays,this._searchParameters.MaxDays,this._searchParameters.AttrRangeValues.ToArray());
 							if (this._searchProductResult == null)
 							{

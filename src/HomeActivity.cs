@@ -156,7 +156,7 @@ namespace DorlaVik
 			_listViewCategoryInfos = new List<CategoryInfo> (_currentCategoryInfos);
 			// Only country id 3 gets the deals entry, placed first; its CategoryID "-999" sends
 			// clicks to DealsActivity instead of a catalog.
-			if (AppConfig.MyCountry.CountryId == 3) {
+			if (AppConfig.MyCountry != null && AppConfig.MyCountry.CountryId == 3) {
 				_listViewCategoryInfos.Insert (0, CategoryController.GetDealsCategoryInfo ());
 			}
 			_categoryInfoWithImageArrayAdapter = new CategoryInfoWithImageArrayAdapter (this, Resource.Layout.LayoutCellWithImage, 0, _listViewCategoryInfos, listView_Root);

@@ -132,6 +132,14 @@ namespace DorlaVik.Tests
 			string product = "\"Kea Lite 64GB\" https://www.dorlavik.example/Kea-Lite-64GB/p-103.aspx android-app://DorlaVik.Android/dorlavik/dorlavik.example/product/pid=103";
 			Assert.Equal (new [] { "end " + home, "start " + catalog, "end " + catalog, "start " + product, "start " + home, "end " + product },
 				log.ToString ().Split ('\n').Where (l => l.StartsWith ("D/AppIndex: ")).Select (l => l.Substring (12).Replace ("http://schema.org/ViewAction ", "").TrimEnd ()));
+
+			// A Home link while the app is not running: the start-up routing puts Home on top, and back shows the linked Home.
+			AppConfig.SetCountry (null);
+			Host.StartApplication (typeof (DorlaVikApplication));
+			Host.Start (new Intent (Intent.ActionView, Android.Net.Uri.Parse ("https://www.dorlavik.example/")));
+			Assert.Equal (2, Host.BackStack.Count (a => a is HomeActivity));
+			Host.Back ();
+			Assert.Contains ("Computers", Host.Screen ());
 		}
 	}
 }

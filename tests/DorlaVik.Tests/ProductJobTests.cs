@@ -183,6 +183,10 @@ namespace DorlaVik.Tests
 			screen = Step (() => Host.Menu ("option_brandcategory"));
 			Assert.Contains ("Kea One 128GB", screen);
 			Assert.DoesNotContain ("Tui Mobile", screen);
+			Host.Click ("headerLayout_sortby");
+			screen = Step (() => Host.Menu ("action_popup_sortby_lowToHigh"));	// a sort keeps the brand
+			Assert.Contains ("(3 / 7 products)", screen);
+			Assert.DoesNotContain ("Tui Mobile", screen);
 		}
 
 		[Fact]
