@@ -1,4 +1,4 @@
-// Stand-in for the DorlaVik web service: answers SOAP 1.1 on 127.0.0.1 for the operations DorlaVikWS calls. See README.md.
+// Stand-in for the DorlaVik web service: answers SOAP 1.1 on 127.0.0.1 for the operations DorlaVikWS calls. Arguments: port [state file [data file]]. See README.md.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,9 +22,10 @@ namespace DorlaVikServer
 		public static void Main (string[] args)
 		{
 			int port = int.Parse (args [0]);
-			string dataFile = args.Length > 1 ? args [1] : Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data.json");
+			string stateFile = args.Length > 1 ? args [1] : null;
+			string dataFile = args.Length > 2 ? args [2] : Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data.json");
 			string baseUrl = "http://127.0.0.1:" + port + "/";
-			var service = new Service (Store.Load (dataFile), baseUrl);
+			var service = new Service (Store.Load (dataFile), baseUrl, stateFile);
 			var listener = new HttpListener ();
 			listener.Prefixes.Add (baseUrl);
 			listener.Start ();
@@ -72,6 +73,7 @@ namespace DorlaVikServer
 				pair = Serializers (proxyMethod, soap);
 				try {
 					result = handler.Invoke (service, Read (context.Request.InputStream, pair [0]));
+					service.Save ();
 				} catch (Exception e) {
 					fault = (e is TargetInvocationException ? e.InnerException : e).Message;
 					result = null;

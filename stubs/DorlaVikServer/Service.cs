@@ -2,14 +2,16 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using DorlaVik.nz.co.dorlavik.api;
+using Newtonsoft.Json;
 
 namespace DorlaVikServer
 {
 	/// <summary>
 	/// One public method per operation, named and typed as the proxy method it answers. Users,
-	/// favourites, alerts and reviews written by callers are kept in memory while it runs.
+	/// favourites, alerts, reviews and pictures written by callers are kept in memory, and in the state file when given.
 	/// </summary>
 	public class Service
 	{
@@ -17,18 +19,32 @@ namespace DorlaVikServer
 		// a 1x1 white PNG
 		static readonly byte[] Blank = Convert.FromBase64String ("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg==");
 		readonly Store data;
-		readonly string baseUrl;
+		readonly string baseUrl, stateFile;
 		readonly Dictionary<string, byte[]> userImages = new Dictionary<string, byte[]> ();
 		int nextId = 1000;
 
-		public Service (Store data, string baseUrl)
+		/// <summary>Takes up what the state file (if any) kept, else gives the data file's users ids and tokens.</summary>
+		public Service (Store data, string baseUrl, string stateFile = null)
 		{
 			this.data = data;
 			this.baseUrl = baseUrl;
+			this.stateFile = stateFile;
+			if (File.Exists (stateFile)) {
+				var kept = JsonConvert.DeserializeObject<State> (File.ReadAllText (stateFile));
+				(data.Users, reviews, retailerReviews, userImages, nextId) = (kept.Users, kept.Reviews, kept.RetailerReviews, kept.UserImages, kept.NextId);
+				return;
+			}
 			foreach (var u in data.Users) {
 				u.Id = ++nextId;
 				u.Token = Guid.NewGuid ().ToString ("N");
 			}
+		}
+
+		/// <summary>Writes what callers keep here to the state file, when there is one.</summary>
+		public void Save ()
+		{
+			if (stateFile != null)
+				File.WriteAllText (stateFile, JsonConvert.SerializeObject (new State { Users = data.Users, Reviews = reviews, RetailerReviews = retailerReviews, UserImages = userImages, NextId = nextId }));
 		}
 
 		public byte[] Image (string path)

@@ -1,4 +1,4 @@
-// Stand-in for the DorlaVik web service: the shipped data file, read with Newtonsoft.Json. See README.md.
+// Stand-in for the DorlaVik web service: the shipped data file and the state file, read with Newtonsoft.Json. See README.md.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -94,5 +94,15 @@ namespace DorlaVikServer
 		public List<int> FavouritedBefore = new List<int> ();
 		/// <summary>Country id to the alerts set there.</summary>
 		public Dictionary<int, List<DorlaVik.nz.co.dorlavik.api.AppPriceAlert>> Alerts = new Dictionary<int, List<DorlaVik.nz.co.dorlavik.api.AppPriceAlert>> ();
+	}
+
+	/// <summary>What Service keeps between runs in the state file: users (ids, tokens, pictures, favourites, alerts), reviews, picture bytes.</summary>
+	public class State
+	{
+		public List<User> Users;
+		public List<(int Product, int Rating, string User, string Title, string Text)> Reviews;
+		public List<DorlaVik.nz.co.dorlavik.api.RetailerReviewCache> RetailerReviews;
+		public Dictionary<string, byte[]> UserImages;
+		public int NextId;
 	}
 }
