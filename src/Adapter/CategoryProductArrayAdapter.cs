@@ -104,6 +104,7 @@ namespace DorlaVik.Adapter
                         inflater.Inflate(Resource.Layout.category_product_grid_item, convertView2, true);
                         cpViewHolder.IsList = false;
                     }
+					(convertView.FindViewById<TextView>(Resource.Id.textView_Product_List_CountryPriceSymbol)).Text =  DorlaVik.Logic.AppConfig.MyCountry.CountryPriceSymbol;
 					cpViewHolder.imageView_CategoryProductImage = convertView.FindViewById<ImageView> (Resource.Id.imageView_Product_List_List_Image);
 					cpViewHolder.textView_CategoryProductName = convertView.FindViewById<TextView> (Resource.Id.textView_Product_List_List_Name);
 					cpViewHolder.textView_CategoryProductPriceCount = convertView.FindViewById<TextView> (Resource.Id.textView_Product_List_List_Count);
