@@ -153,11 +153,11 @@ namespace DorlaVik.Adapter
                 }
             }
 
-            holder.textView_CategoryProductName.Text = pa.ProductInfo.ProductName;
+            holder.textView_CategoryProductName.Text = pa.ProductInfo != null ? pa.ProductInfo.ProductName : "";
 
             // BestPrice is split text, so with decimals it needs a '.' part; for example "12.50"
             // shows "12." and "50".
-            string[] category_Price = pa.ProductInfo.BestPrice.Split('.');
+            string[] category_Price = (pa.ProductInfo != null ? pa.ProductInfo.BestPrice : "").Split('.');
             if (AppConfig.MyCountry.UseDecimal == false)
             {
                 holder.textView_Price.Text = category_Price[0];
@@ -166,12 +166,12 @@ namespace DorlaVik.Adapter
             else
             {
                 holder.textView_Price.Text = category_Price[0] + ".";
-                holder.textView_Price_Float.Text = category_Price[1];
+                holder.textView_Price_Float.Text = category_Price.Length > 1 ? category_Price[1] : "";
             }
 
             // The format "0.00" always yields two fraction digits, so 7.5 shows "7." and "50", or
             // "7" alone when decimals are off.
-            string[] price_Price = pa.ProductPrice.ToString("0.00").Split('.');
+            string[] price_Price = pa.ProductPrice.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).Split('.');
             if (AppConfig.MyCountry.UseDecimal == false)
             {
                 holder.textView_Alert_Price.Text = price_Price[0];
