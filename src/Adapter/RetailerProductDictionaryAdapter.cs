@@ -64,6 +64,11 @@ namespace DorlaVik.Adapter
             else
             {
                 retailerProductDictionaryViewHolder = convertView.Tag as RetailerProductDictionaryViewHolder;
+                if (retailerProductDictionaryViewHolder == null)
+                {
+                    retailerProductDictionaryViewHolder = new RetailerProductDictionaryViewHolder();
+                    isFirst = true;
+                }
             }
 
             // An empty or null offer list hides the row but still returns it, since the list needs
@@ -124,9 +129,9 @@ namespace DorlaVik.Adapter
                     // the shop page opens in the browser.
                     if (!theRetailerProductInfo.IsNoLink)
                     {
-                        // The price string is parsed with the current culture, so it must match
-                        // that culture's decimal separator or this throws.
-                        _context.MyDorlaVikGA.TrackECView("Product", theRetailerProductInfo.RetailerProductID, theRetailerProductInfo.RetailerID, theRetailerProductInfo.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(theRetailerProductInfo.RetailerProductPrice));
+                        // The price string is parsed with the invariant culture, matching the
+                        // dot separator the stored prices use.
+                        _context.MyDorlaVikGA.TrackECView("Product", theRetailerProductInfo.RetailerProductID, theRetailerProductInfo.RetailerID, theRetailerProductInfo.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(theRetailerProductInfo.RetailerProductPrice, System.Globalization.CultureInfo.InvariantCulture));
 
                         Android.Net.Uri uri = Android.Net.Uri.Parse(theRetailerProductInfo.RetailerProductURL);
                         Intent intent = new Intent(Intent.ActionView, uri);
@@ -141,7 +146,7 @@ namespace DorlaVik.Adapter
 
                     if (!theRetailerProductInfo.IsNoLink)
                     {
-                        _context.MyDorlaVikGA.TrackECView("Product", theRetailerProductInfo.RetailerProductID, theRetailerProductInfo.RetailerID, theRetailerProductInfo.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(theRetailerProductInfo.RetailerProductPrice));
+                        _context.MyDorlaVikGA.TrackECView("Product", theRetailerProductInfo.RetailerProductID, theRetailerProductInfo.RetailerID, theRetailerProductInfo.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(theRetailerProductInfo.RetailerProductPrice, System.Globalization.CultureInfo.InvariantCulture));
 
                         Android.Net.Uri uri = Android.Net.Uri.Parse(theRetailerProductInfo.RetailerProductURL);
                         Intent intent = new Intent(Intent.ActionView, uri);

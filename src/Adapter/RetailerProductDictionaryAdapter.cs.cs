@@ -170,7 +170,7 @@ namespace DorlaVik.Adapter
                     if (!clickedProduct.IsNoLink)
                     {
 						_context.MyDorlaVikGA.TrackECView("Product", clickedProduct.RetailerProductID, clickedProduct.RetailerID, 
-                            clickedProduct.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(clickedProduct.RetailerProductPrice));
+                            clickedProduct.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(clickedProduct.RetailerProductPrice, System.Globalization.CultureInfo.InvariantCulture));
 						Android.Net.Uri uri = Android.Net.Uri.Parse (clickedProduct.RetailerProductURL);
 						Intent intent = new Intent (Intent.ActionView, uri);
 						_context.StartActivity (intent);
@@ -182,7 +182,7 @@ namespace DorlaVik.Adapter
                     if (!clickedProduct.IsNoLink)
                     {
 						_context.MyDorlaVikGA.TrackECView("Product", clickedProduct.RetailerProductID, clickedProduct.RetailerID, 
-                            clickedProduct.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(clickedProduct.RetailerProductPrice));
+                            clickedProduct.RetailerProductName, _myProductInfo.CategoryName, _myProductInfo.BrandName, double.Parse(clickedProduct.RetailerProductPrice, System.Globalization.CultureInfo.InvariantCulture));
 						Android.Net.Uri uri = Android.Net.Uri.Parse (clickedProduct.RetailerProductURL);
 						Intent intent = new Intent (Intent.ActionView, uri);
 						_context.StartActivity (intent);
