@@ -1,5 +1,7 @@
 using System;
 using Java.Lang;
+using String = System.String;
+using Boolean = System.Boolean;
 namespace DorlaVik.Data
 {
     public class CategoryInfo : Java.Lang.Object
