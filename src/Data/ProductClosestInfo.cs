@@ -1,5 +1,6 @@
 using System;
 using Java.Lang;
+using String = System.String;
 
 namespace DorlaVik.Data
 {
