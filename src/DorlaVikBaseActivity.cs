@@ -295,7 +295,7 @@ namespace DorlaVik
 		/// Display_RequestCode, then the file is base64-encoded and uploaded. Cancelled or failed
 		/// results are ignored.
 		/// </summary>
-		protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result ResultStatus, Intent data)
+		protected override async void OnActivityResult(int requestCode, [GeneratedEnum] Result ResultStatus, Intent data)
 		{
 			if (ResultStatus == Result.Ok)
             {
@@ -311,9 +311,10 @@ namespace DorlaVik
 					}
 					string base64ImgStr = Convert.ToBase64String(bytes);
 
-					// The upload is a synchronous call on the UI thread. An empty or null file
+					// The upload runs on a background thread. An empty or null file
 					// name means it failed.
-					string getFileName = DorlaVikWS.U_AddUserImage(fi.Name, base64ImgStr, MyUserInfo.Parseid);
+					string parseid = MyUserInfo.Parseid;
+					string getFileName = await Task.Run(() => DorlaVikWS.U_AddUserImage(fi.Name, base64ImgStr, parseid));
 
 					if (string.IsNullOrEmpty(getFileName))
 					{
@@ -339,8 +340,11 @@ namespace DorlaVik
 					if ((int)Build.VERSION.SdkInt >= 19)
 					{
 						string path = GetPath(BaseContext, data.Data);
-						Uri uri = Uri.Parse(@"file://" + path);
-						data.SetData(uri);
+						if (path != null)
+						{
+							Uri uri = Uri.Parse(@"file://" + path);
+							data.SetData(uri);
+						}
 					}
 					CropRawPhoto(data.Data);
 				}
@@ -372,8 +376,11 @@ namespace DorlaVik
 				else if (isDownloadsDocument(uri))
 				{
 					string id = DocumentsContract.GetDocumentId(uri);
+					long numericId;
+					if (!long.TryParse(id, out numericId))
+						return null;
 					Uri contentUri = ContentUris.WithAppendedId(
-						Uri.Parse("content://downloads/public_downloads"), long.Parse(id));
+						Uri.Parse("content://downloads/public_downloads"), numericId);
 
 					return getDataColumn(context, contentUri, null, null);
 				}

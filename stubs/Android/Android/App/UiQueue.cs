@@ -65,17 +65,30 @@ namespace Android.App
 		}
 
 		// Runs one piece of UI work; an exception goes to AndroidEnvironment.UnhandledExceptionRaiser first.
-		// The work runs under a scheduler that counts the Tasks it starts, so the pump waits for them too.
+		// The work runs under a scheduler that counts the Tasks it starts, so the pump waits for them too,
+		// and under the main thread's SynchronizationContext, as on Android.
 		internal static void Run (Action action)
 		{
 			var task = new Task (action);
-			task.RunSynchronously (Tracking);
+			var previous = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext (Main);
+			try { task.RunSynchronously (Tracking); }
+			finally { SynchronizationContext.SetSynchronizationContext (previous); }
 			if (task.Exception == null) return;
 			var e = task.Exception.InnerException;
 			if (!Android.Runtime.AndroidEnvironment.Raise (e)) ExceptionDispatchInfo.Capture (e).Throw ();
 		}
 
 		static readonly TaskScheduler Tracking = new TrackingScheduler ();
+		static readonly SynchronizationContext Main = new MainContext ();
+
+		// An await resumes on the queue; an async void method counts as background work until it ends.
+		sealed class MainContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback d, object state) => UiQueue.Post (() => d (state));
+			public override void OperationStarted () => Begin ();
+			public override void OperationCompleted () => End ();
+		}
 
 		// Tasks started from UI work (or from such tasks) run on the thread pool, counted as background work.
 		sealed class TrackingScheduler : TaskScheduler
