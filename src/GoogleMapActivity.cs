@@ -142,6 +142,8 @@ namespace DorlaVik
         #region _imageView_Info_Click
         private void _imageView_Info_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(currentRPId))
+                return;
 
             Intent intent = new Intent(this, typeof(RetailerProductActivity));
             intent.PutExtra(ProductActivity.Static_ProductIDPM, _productID);
@@ -436,6 +438,10 @@ namespace DorlaVik
 
         protected override void OnDestroy()
         {
+            if (_locationListener != null && _locationManager != null)
+            {
+                _locationManager.RemoveUpdates(_locationListener);
+            }
             mMapView.OnDestroy();
             base.OnDestroy();
         }

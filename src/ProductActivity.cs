@@ -123,6 +123,13 @@ namespace DorlaVik
 			base.OnResume ();
 		}
 
+		protected override void OnDestroy ()
+		{
+			if (_locationListener != null)
+				_locationManager.RemoveUpdates (_locationListener);
+			base.OnDestroy ();
+		}
+
 		private View CreateTabView(string title, int iconReource)
 		{
             View view = LayoutInflater.From(this).Inflate(Resource.Layout.tab_img_text, null);
