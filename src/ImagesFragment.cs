@@ -28,6 +28,10 @@ namespace DorlaVik
         private ViewPager _viewPager;
         private ProgressBar _loadingProgressBar;
 
+        public ImagesFragment()
+        {
+        }
+
         public ImagesFragment(int pid, string defaultImage)
         {
             _defaultImage = defaultImage;
@@ -37,6 +41,18 @@ namespace DorlaVik
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (savedInstanceState != null)
+            {
+                ProductId = savedInstanceState.GetInt("productId");
+                _defaultImage = savedInstanceState.GetString("defaultImage");
+            }
+        }
+
+        public override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            outState.PutInt("productId", ProductId);
+            outState.PutString("defaultImage", _defaultImage);
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)

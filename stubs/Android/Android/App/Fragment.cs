@@ -27,6 +27,7 @@ namespace Android.App
 		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
+		public virtual void OnSaveInstanceState (Bundle outState) { }
 		public virtual void OnStart () { }
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
