@@ -9,13 +9,25 @@ namespace DorlaVik.Logic
 	public static class AppCache
 	{
 		private static LruCache Static_ImageLruCache;
+
+		private class ImageLruCache : LruCache
+		{
+			public ImageLruCache (int maxSize) : base (maxSize)
+			{
+			}
+
+			protected override int SizeOf (Java.Lang.Object key, Java.Lang.Object value)
+			{
+				return ((Bitmap)value).ByteCount;
+			}
+		}
 		private static object lockObj;
 
 		static AppCache ()
 		{
 			// Sized to one eighth of the runtime's maximum memory, e.g. 64 MB max gives 8 MB; the
 			// base LruCache measures size in entries unless SizeOf is overridden.
-			Static_ImageLruCache =new LruCache(((int)(Runtime.GetRuntime().MaxMemory())) / 8);
+			Static_ImageLruCache =new ImageLruCache(((int)(Runtime.GetRuntime().MaxMemory())) / 8);
 			lockObj = new object ();
 		}
 

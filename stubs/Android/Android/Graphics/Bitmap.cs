@@ -15,6 +15,7 @@ namespace Android.Graphics
 		public string Source { get; internal set; }
 		public int Width { get; }
 		public int Height { get; }
+		public int ByteCount => Width * Height * 4;	// four bytes a pixel, as in Argb8888
 		public bool IsRecycled { get; private set; }
 		public void Recycle () => IsRecycled = true;
 

@@ -120,12 +120,14 @@ namespace Android.Support.V4.Content
 
 namespace Android.Support.V4.Util
 {
-	// Keeps at most maxSize entries, dropping the least recently used.
+	// Keeps entries up to maxSize, each counted as SizeOf (1 unless overridden), dropping the least recently used.
 	public class LruCache : Java.Lang.Object
 	{
 		readonly int maxSize;
+		int size;
 		readonly LinkedList<KeyValuePair<Java.Lang.Object, Java.Lang.Object>> entries = new LinkedList<KeyValuePair<Java.Lang.Object, Java.Lang.Object>> ();
 		public LruCache (int maxSize) { this.maxSize = maxSize; }
+		protected virtual int SizeOf (Java.Lang.Object key, Java.Lang.Object value) => 1;
 
 		public Java.Lang.Object Get (Java.Lang.Object key)
 		{
@@ -142,9 +144,10 @@ namespace Android.Support.V4.Util
 		{
 			lock (entries) {
 				var old = entries.FirstOrDefault (e => e.Key.Equals (key));
-				if (old.Key != null) entries.Remove (old);
+				if (old.Key != null) { entries.Remove (old); size -= SizeOf (old.Key, old.Value); }
 				entries.AddFirst (new KeyValuePair<Java.Lang.Object, Java.Lang.Object> (key, value));
-				while (entries.Count > maxSize) entries.RemoveLast ();
+				size += SizeOf (key, value);
+				while (size > maxSize) { size -= SizeOf (entries.Last.Value.Key, entries.Last.Value.Value); entries.RemoveLast (); }
 				return old.Value;
 			}
 		}
