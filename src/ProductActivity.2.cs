@@ -686,7 +686,7 @@ namespace DorlaVik
                     AppCache.AddImage(_imageUrl, httpBitmap);
                 }
 
-                return httpBitmap;
+                return httpBitmap ?? bmp;
             }
             return (Bitmap)bmp;
         }

@@ -64,7 +64,7 @@ namespace DorlaVik.Logic
 					AppCache.AddImage (_imageUrl, tempBitmap);
 				}
 
-				return tempBitmap;
+				return tempBitmap ?? image;
 
 			} else {
 

@@ -98,6 +98,7 @@ namespace DorlaVik.Logic
                     // Another task may have cached this URL during the pause, so the memory cache
                     // is checked before the second download.
                     obj = AppCache.GetImage(_imageUrl);
+                    if (obj != null) return (Bitmap)obj;
                     if (obj == null)
                     {
                         //http error ,down load again
@@ -255,6 +256,7 @@ namespace DorlaVik.Logic
                     obj = AppCache.GetImage(_imageUrl);
                     // Skips the second download when a parallel task filled the cache during the
                     // one-second wait.
+                    if (obj != null) return (Bitmap)obj;
                     if (obj == null)
                     {
                         //http error ,down load again
