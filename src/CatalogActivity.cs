@@ -822,7 +822,7 @@ namespace DorlaVik
 				if(seekbar.MinValue < seekbar.LeftValue || seekbar.MaxValue > seekbar.RightValue){
 					// The format is the slider Id (the AttrId), an underscore, then both ends with
 					// one decimal. For example, 12 with 1.5 to 3 becomes "12_1.5-3.0".
-					string newValue=seekbar.Id.ToString()+"_"+seekbar.LeftValue.ToString("0.0")+"-"+seekbar.RightValue.ToString("0.0");
+					string newValue=seekbar.Id.ToString()+"_"+seekbar.LeftValue.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture)+"-"+seekbar.RightValue.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
 					searchParameters.AttrRangeValues.Add(newValue);
 				}
 				atPos++;

@@ -489,7 +489,7 @@ namespace DorlaVik
                 // The rating image is picked from the average formatted to two decimals, while the
                 // visible text below uses one decimal, so 4.25 selects the image for "4.25" but
                 // shows "4.3/5.0".
-                int imageReferc = Utility.GetDorlaVikRatingImage(reviewOverallRatingAverage.ToString("0.00"));
+                int imageReferc = Utility.GetDorlaVikRatingImage(reviewOverallRatingAverage.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 (linearLayout_RatingHeader.FindViewById<ImageView>(Resource.Id.img_DorlaVikAvgRate)).SetImageResource(imageReferc);
 
                 string averageRate = reviewOverallRatingAverage.ToString("0.0") + "/5.0";

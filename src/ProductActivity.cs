@@ -447,7 +447,7 @@ namespace DorlaVik
 				string _ratingString = string.Empty;
 				if (!string.IsNullOrEmpty (_productInfo.Rating)) {
 					double rate = 0;
-					Double.TryParse (_productInfo.Rating, out rate);
+					Double.TryParse (_productInfo.Rating, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out rate);
 					// A missing, unparsable or zero rating shows as blank. For example, "4.5"
 					// shows "4.5/5.0" and "3" shows "3.0/5.0".
 					if (rate != 0) {

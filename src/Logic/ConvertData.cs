@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using DorlaVik.Data;
 
@@ -25,9 +26,9 @@ namespace DorlaVik.Logic
 			string Rating = string.Empty;
 			if (!string.IsNullOrEmpty (result.Rating))
 			{
-				// double.Parse uses the current culture and throws on text it cannot read. The
+				// double.Parse uses the invariant culture and throws on text it cannot read. The
 				// result is reformatted to one decimal, so "4.25" becomes "4.3".
-				Rating = double.Parse (result.Rating).ToString ("0.0");
+				Rating = double.Parse (result.Rating, CultureInfo.InvariantCulture).ToString ("0.0", CultureInfo.InvariantCulture);
 			}
 
 			string ProductImageUrl = result.ProductImageUrl;
@@ -130,7 +131,7 @@ namespace DorlaVik.Logic
 			string RetailerLogoURL = result.RetailerLogoURL;
 			string RetailerRating = string.Empty;
 			if (!string.IsNullOrEmpty (result.RetailerRating)) {
-				RetailerRating = double.Parse (result.RetailerRating).ToString ("0.0");
+				RetailerRating = double.Parse (result.RetailerRating, CultureInfo.InvariantCulture).ToString ("0.0", CultureInfo.InvariantCulture);
 			}
 
 			string RetailerProductPrice = result.RetailerProductPrice.ToString ();
@@ -154,7 +155,7 @@ namespace DorlaVik.Logic
 			// The price goes through a string and a float just to format it with two decimals, so
 			// 12.5 becomes "12.50". The unformatted value is kept in RpPrice for sorting.
 			var price = float.Parse(RetailerProductPrice);
-			retailerProductInfo.RetailerProductPrice = price.ToString("0.00");
+			retailerProductInfo.RetailerProductPrice = price.ToString("0.00", CultureInfo.InvariantCulture);
 			retailerProductInfo.RetailerProductTotalPrice = RetailerProductTotalPrice;
 			retailerProductInfo.RetailerProductURL = RetailerProductURL;
 			retailerProductInfo.RetailerPhoneNumber = RetailerPhoneNumber;
@@ -214,8 +215,8 @@ namespace DorlaVik.Logic
                 searchResultInfo = new SearchResultInfo();
                 searchResultInfo.ProductID = webSearchResultInfo.ProductID.ToString();
                 searchResultInfo.ProductName = webSearchResultInfo.ProductName.Replace("&amp;", "&");
-                searchResultInfo.BestPrice = webSearchResultInfo.BestPrice.ToString("0.00");
-                searchResultInfo.MaxPrice = webSearchResultInfo.MaxPrice.ToString("0.00");
+                searchResultInfo.BestPrice = webSearchResultInfo.BestPrice.ToString("0.00", CultureInfo.InvariantCulture);
+                searchResultInfo.MaxPrice = webSearchResultInfo.MaxPrice.ToString("0.00", CultureInfo.InvariantCulture);
                 searchResultInfo.CategoryID = webSearchResultInfo.CategoryID.ToString();
                 searchResultInfo.CategoryName = webSearchResultInfo.CategoryName;
                 searchResultInfo.ProductImage = webSearchResultInfo.ProductImage;
@@ -227,7 +228,7 @@ namespace DorlaVik.Logic
 
                 // A missing or unreadable rating leaves the value at 0 rather than throwing,
                 // unlike the double.Parse used for product ratings.
-                float.TryParse(webSearchResultInfo.AvRating, out rating);
+                float.TryParse(webSearchResultInfo.AvRating, NumberStyles.Float, CultureInfo.InvariantCulture, out rating);
                 searchResultInfo.AvRating = rating;
             }
 			return searchResultInfo;
@@ -443,8 +444,8 @@ namespace DorlaVik.Logic
 					// A distance of -1 means no distance has been worked out yet.
 					map.Distance = -1;
 					map.Email = retailerMapArray [i].Email;
-					map.GLat = double.Parse (retailerMapArray [i].GLat);
-					map.Glng = double.Parse (retailerMapArray [i].Glng);
+					map.GLat = double.Parse (retailerMapArray [i].GLat, CultureInfo.InvariantCulture);
+					map.Glng = double.Parse (retailerMapArray [i].Glng, CultureInfo.InvariantCulture);
 					map.Id = retailerMapArray [i].Id;
 					map.Location = retailerMapArray [i].Location;
 					map.LocationName = retailerMapArray [i].LocationName;

@@ -261,7 +261,7 @@ namespace DorlaVik.Logic
         public static int GetDorlaVikRatingImage(string rating)
         {
             Double rat = 0;
-            Double.TryParse(rating, out rat);
+            Double.TryParse(rating, NumberStyles.Float, CultureInfo.InvariantCulture, out rat);
             // Clamping to 5 keeps the rounded-up case from producing "6", which matches no branch.
             if (rat > 5)
             {
@@ -488,8 +488,8 @@ namespace DorlaVik.Logic
 
         public static string NewPriceCultureString_Int(string priceStr, IFormatProvider culture, string replayStr)
         {
-            // Parses with the current culture and throws on invalid text.
-            var price = double.Parse(priceStr);
+            // Parses with the invariant culture and throws on invalid text.
+            var price = double.Parse(priceStr, CultureInfo.InvariantCulture);
             var Newprice_Int = NewPriceCultureString_Int(price, culture, replayStr);
             return Newprice_Int;
         }
@@ -514,8 +514,8 @@ namespace DorlaVik.Logic
             Paint paint = new Paint();
             paint.AntiAlias = true;
 
-            // Rgb565 has no alpha, so the area outside the circle is black, not transparent.
-            Bitmap circleImage = Bitmap.CreateBitmap(size, size, Bitmap.Config.Rgb565);
+            // Argb8888 keeps alpha, so the area outside the circle is transparent.
+            Bitmap circleImage = Bitmap.CreateBitmap(size, size, Bitmap.Config.Argb8888);
             Canvas canvas = new Canvas(circleImage);
             canvas.DrawCircle(size / 2, size / 2, size / 2, paint);
             // SrcIn keeps source pixels only where the circle was drawn, which is why the circle

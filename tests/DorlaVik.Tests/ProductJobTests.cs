@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -150,6 +151,17 @@ namespace DorlaVik.Tests
 			Assert.Contains ("retailerMap_info_distance: 950 m", screen);
 
 			Assert.Contains ("== RetailerProductActivity: Harbour Electronics ==", Step (() => Host.Click ("retailerMap_info_info")));
+
+			// A device locale that writes decimals with a comma reads the service's places and prices alike.
+			var culture = (CultureInfo.CurrentCulture, CultureInfo.DefaultThreadCurrentCulture);
+			CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo ("de-DE");
+			try {
+				screen = Open<GoogleMapActivity> (false, ("ProductID", 101), ("RetailerMapID", 11));
+				Assert.Contains ("mapView: camera (-36.8485, 174.7633)", screen);
+				Assert.Contains ("retailerMap_info_price: 1,379.", screen);
+			} finally {
+				(CultureInfo.CurrentCulture, CultureInfo.DefaultThreadCurrentCulture) = culture;
+			}
 		}
 
 		[Fact]
