@@ -62,11 +62,17 @@ namespace DorlaVik
         public override void OnMessageReceived(RemoteMessage message)
         {
             Utility.WriteTestLog("From: " + message.From);
-            Utility.WriteTestLog("Notification Message Body: " + message.GetNotification().Body);
+            var notification = message.GetNotification();
+            if (notification == null || notification.Body == null)
+            {
+                Utility.WriteTestLog("Notification is null or has no body.");
+                return;
+            }
+            Utility.WriteTestLog("Notification Message Body: " + notification.Body);
             Utility.WriteTestLog("Notification Message Type: " + message.MessageType);
-            Utility.WriteTestLog("Notification Message Notification Title: " + message.GetNotification().Title);
+            Utility.WriteTestLog("Notification Message Notification Title: " + notification.Title);
 
-            SendNotification(message.GetNotification().Body);
+            SendNotification(notification.Body);
         }
         #endregion
 
