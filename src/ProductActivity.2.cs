@@ -589,7 +589,7 @@ namespace DorlaVik
             {
                 Loading();
             }
-            else if (item.ItemId == Resource.Id.action_MoreFrom)
+            else if (item.ItemId == Resource.Id.action_MoreFrom && _productInfo != null)
             {
                 var productInfoActivity = new Intent(this, typeof(CatalogActivity));
                 // "cid" and "brandID" are the extra keys CatalogActivity reads; leaving out
@@ -597,7 +597,7 @@ namespace DorlaVik
                 productInfoActivity.PutExtra("cid", _productInfo.CategoryId);
                 StartActivity(productInfoActivity);
             }
-            else if (item.ItemId == Resource.Id.action_MoreFromBrand)
+            else if (item.ItemId == Resource.Id.action_MoreFromBrand && _productInfo != null)
             {
                 var productInfoActivity = new Intent(this, typeof(CatalogActivity));
                 productInfoActivity.PutExtra("cid", _productInfo.CategoryId);
