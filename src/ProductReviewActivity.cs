@@ -11,6 +11,7 @@ using DorlaVik.WS;
 using Android.Support.V7.Widget;
 using DorlaVik.Adapter;
 using HockeyApp.Android;
+using System.Threading.Tasks;
 
 namespace DorlaVik
 {
@@ -23,14 +24,27 @@ namespace DorlaVik
         private string _tokenId;
         public int ProductId { get; private set; }
 
+        public AddProductReviewFragment()
+        {
+        }
+
         public AddProductReviewFragment(int pid, string tokenId)
         {
             ProductId = pid;
             _tokenId = tokenId;
+            var args = new Bundle();
+            args.PutInt("pid", pid);
+            args.PutString("tokenId", tokenId);
+            Arguments = args;
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
+            if (Arguments != null)
+            {
+                ProductId = Arguments.GetInt("pid");
+                _tokenId = Arguments.GetString("tokenId");
+            }
             var c = Activity;
             View alertLayout = Activity.LayoutInflater.Inflate(Resource.Layout.customviewweb_nz_ms, null);
             Button button_Submit = alertLayout.FindViewById<Button>(Resource.Id.button_submit);
@@ -38,7 +52,7 @@ namespace DorlaVik
             EditText edittext_title = alertLayout.FindViewById<EditText>(Resource.Id.customviewweb_title_ed);
             EditText edittext_review = alertLayout.FindViewById<EditText>(Resource.Id.customviewweb_msg_ed);
 
-            button_Submit.Click += (sender, e) => {
+            button_Submit.Click += async (sender, e) => {
                 // A rating below half a star means no rating was chosen.
                 if (ratingbar_productReview.Rating < 0.5)
                 {
@@ -61,7 +75,14 @@ namespace DorlaVik
                 }
 
                 // The rating is truncated to a whole number, so 3.5 stars is sent as 3.
-                if (DorlaVikWS.P_AddProductReview(ProductId, (int)ratingbar_productReview.Rating, edittext_title.Text.Trim(), edittext_review.Text.Trim(), _tokenId))
+                int productId = ProductId, rating = (int)ratingbar_productReview.Rating;
+                string title = edittext_title.Text.Trim(), review = edittext_review.Text.Trim(), tokenId = _tokenId;
+                button_Submit.Enabled = false;
+                bool added = await Task.Run(() => DorlaVikWS.P_AddProductReview(productId, rating, title, review, tokenId));
+                if (!IsAdded)
+                    return;
+                button_Submit.Enabled = true;
+                if (added)
                 {
                     // The dialog closes only on success. On failure it stays open with the text
                     // kept, so the user can retry.
@@ -91,14 +112,27 @@ namespace DorlaVik
         private string _tokenId;
         public int RetailerId { get; private set; }
 
+        public AddRetailerReviewFragment()
+        {
+        }
+
         public AddRetailerReviewFragment(int rid, string tokenId)
         {
             RetailerId = rid;
             _tokenId = tokenId;
+            var args = new Bundle();
+            args.PutInt("rid", rid);
+            args.PutString("tokenId", tokenId);
+            Arguments = args;
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
+            if (Arguments != null)
+            {
+                RetailerId = Arguments.GetInt("rid");
+                _tokenId = Arguments.GetString("tokenId");
+            }
             var c = Activity;
             View alertLayout = Activity.LayoutInflater.Inflate(Resource.Layout.customviewweb_nz_ms, null);
             Button button_Submit = alertLayout.FindViewById<Button>(Resource.Id.button_submit);
@@ -107,7 +141,7 @@ namespace DorlaVik
             alertLayout.FindViewById<EditText>(Resource.Id.customviewweb_title_ed).Visibility = ViewStates.Gone;
             EditText edittext_review = alertLayout.FindViewById<EditText>(Resource.Id.customviewweb_msg_ed);
 
-            button_Submit.Click += (sender, e) => {
+            button_Submit.Click += async (sender, e) => {
                 if (ratingbar_retailerReview.Rating < 0.5)
                 {
                     Toast.MakeText(c, "Please select a rating.", ToastLength.Short).Show();
@@ -121,7 +155,14 @@ namespace DorlaVik
                 }
 
                 // As in the product dialog, the rating is truncated to an int before sending.
-                if (DorlaVikWS.P_AddRetailerReview(RetailerId, (int)ratingbar_retailerReview.Rating, edittext_review.Text.Trim(), _tokenId))
+                int retailerId = RetailerId, rating = (int)ratingbar_retailerReview.Rating;
+                string review = edittext_review.Text.Trim(), tokenId = _tokenId;
+                button_Submit.Enabled = false;
+                bool added = await Task.Run(() => DorlaVikWS.P_AddRetailerReview(retailerId, rating, review, tokenId));
+                if (!IsAdded)
+                    return;
+                button_Submit.Enabled = true;
+                if (added)
                 {
                     Dismiss();
                     Toast.MakeText(Activity, "Thanks for your review. It will be displayed shortly online.", ToastLength.Short).Show();
