@@ -11,6 +11,7 @@ using Android.Widget;
 using DorlaVik.Logic;
 using DorlaVik.Data;
 using Java.Util.Concurrent;
+using System.Globalization;
 
 namespace DorlaVik
 {
@@ -38,9 +39,8 @@ namespace DorlaVik
 		{
 			RetailerProductInfo retailerProductInfo = GetItem (position);
 
-			// The click handler is attached only when the view is first created, so it captures
-			// the item for that position. A recycled view keeps the handler of the item it was
-			// built for.
+			// The click handler is attached only when the view is first created. It looks up the
+			// item from the position stored in the view's Tag, so a recycled view uses its current item.
 			if (convertView == null) {
 				LinearLayout linearLayout = new LinearLayout (Context);
 
@@ -49,22 +49,24 @@ namespace DorlaVik
 				convertView = linearLayout;
 
 				convertView.Click += (sender, e) => {
+					RetailerProductInfo item = GetItem ((int)((View)sender).Tag);
 
 					// Offers without a link are shown greyed out and do nothing when tapped.
-					if (!retailerProductInfo.IsNoLink) {
+					if (!item.IsNoLink) {
 						_context.MyDorlaVikGA.TrackECView("Product", 
-						                              retailerProductInfo.RetailerProductID,
-						                              retailerProductInfo.RetailerID,
-						                              retailerProductInfo.RetailerProductName,
+						                              item.RetailerProductID,
+						                              item.RetailerID,
+						                              item.RetailerProductName,
 						                              _myProductInfo.CategoryName,
 						                              _myProductInfo.BrandName,
-						                              Double.Parse(retailerProductInfo.RetailerProductPrice));
-						Android.Net.Uri uri = Android.Net.Uri.Parse (retailerProductInfo.RetailerProductURL);
+						                              Double.Parse(item.RetailerProductPrice, CultureInfo.InvariantCulture));
+						Android.Net.Uri uri = Android.Net.Uri.Parse (item.RetailerProductURL);
 						Intent intentRetailerWebView = new Intent (Intent.ActionView, uri);
 						Context.StartActivity (intentRetailerWebView);
 					}
 				};
 			}
+			convertView.Tag = position;
 			TextView textView_RetailerProductName = convertView.FindViewById<TextView> (Resource.Id.textView_RetailerProductName);
 			ImageView imageView_Stock = convertView.FindViewById<ImageView> (Resource.Id.imageView_Stock);
 			TextView textView_Price = convertView.FindViewById<TextView> (Resource.Id.textView_Price);
