@@ -455,7 +455,6 @@ namespace DorlaVik
             {
                 foreach (Marker m in _markerDic[imageUrl])
                 {
-                    var _mapId = (string)m.Tag;
                     m.SetIcon(BitmapDescriptorFactory.FromBitmap(icon));
                 }
             }

@@ -688,7 +688,7 @@ namespace DorlaVik
 
                 return httpBitmap ?? bmp;
             }
-            return (Bitmap)bmp;
+            return bmp;
         }
 
         protected override void OnPostExecute(Bitmap result)

@@ -68,7 +68,7 @@ namespace DorlaVik.Logic
 
 			} else {
 
-				return (Bitmap)image;
+				return image;
 			}
 	  
 		}

@@ -202,8 +202,7 @@ namespace DorlaVik.Logic
             var index = dorlaVikImageUrl.LastIndexOf(extensionName);
             var strTemp1 = dorlaVikImageUrl.Substring(0, index);
             var strTemp2 = dorlaVikImageUrl.Substring(index);
-            var finalstring = strTemp1 + insertString + strTemp2;
-            return finalstring;
+            return strTemp1 + insertString + strTemp2;
         }
 
         public static List<CategoryInfo> FixCatalogInfo(List<CategoryInfo> categories)
@@ -490,19 +489,17 @@ namespace DorlaVik.Logic
         {
             // Parses with the invariant culture and throws on invalid text.
             var price = double.Parse(priceStr, CultureInfo.InvariantCulture);
-            var Newprice_Int = NewPriceCultureString_Int(price, culture, replayStr);
-            return Newprice_Int;
+            return NewPriceCultureString_Int(price, culture, replayStr);
         }
 
         public static string NewPriceCultureString_Int(double price, IFormatProvider culture, string replayStr)
         {
             // "C0" rounds to whole currency units using the given culture. The symbol is then
             // removed, as are "$" and "₱".
-            var Newprice_Int = price.ToString("C0", culture)
+            return price.ToString("C0", culture)
                 .Replace(replayStr, "")
                 .Replace("$", "")
                 .Replace("₱", "");
-            return Newprice_Int;
         }
 
         public static Bitmap CreateCircleImage(Bitmap source)
