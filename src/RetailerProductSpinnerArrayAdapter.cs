@@ -107,16 +107,16 @@ namespace DorlaVik
 				// The price string is split on '.' into whole and fractional parts. For example,
 				// "12.5" gives "12" and "5". The fraction is shown as given, not padded, so it
 				// displays as ".5".
-				string[] temp2 = retailerProductInfo.RetailerProductPrice.Split ('.');
+				string[] priceParts = retailerProductInfo.RetailerProductPrice.Split ('.');
 				// Countries without decimals show only the whole part. Otherwise a trailing "." is
 				// added, with "00" filling in when the price has no fraction.
 				if (AppConfig.MyCountry.UseDecimal == false) {
-					textView_Price.Text = Utility.NewPriceCultureString_Int (temp2 [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol);
+					textView_Price.Text = Utility.NewPriceCultureString_Int (priceParts [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol);
 					textView_Decimal.Text = "";
 				} else {
-					textView_Price.Text = Utility.NewPriceCultureString_Int (temp2 [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol) + ".";
-					if (temp2.Length > 1) {
-						textView_Decimal.Text = temp2 [1];
+					textView_Price.Text = Utility.NewPriceCultureString_Int (priceParts [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol) + ".";
+					if (priceParts.Length > 1) {
+						textView_Decimal.Text = priceParts [1];
 					} else {
 						textView_Decimal.Text = "00";
 					}
@@ -193,15 +193,15 @@ namespace DorlaVik
 				imageView_Stock.SetImageResource (id);
 			}
 
-			string[] temp = retailerProductInfo.RetailerProductPrice.Split ('.');
+			string[] priceParts = retailerProductInfo.RetailerProductPrice.Split ('.');
 
 			if (AppConfig.MyCountry.UseDecimal == false) {
-				textView_Price.Text = Utility.NewPriceCultureString_Int (temp [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol);
+				textView_Price.Text = Utility.NewPriceCultureString_Int (priceParts [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol);
 				textView_Decimal.Text = "";
 			} else {
-				textView_Price.Text = Utility.NewPriceCultureString_Int (temp [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol) + ".";
-				if (temp.Length > 1) {
-					textView_Decimal.Text = temp [1];
+				textView_Price.Text = Utility.NewPriceCultureString_Int (priceParts [0], AppConfig.MyCountry.CurrentCulture, AppConfig.MyCountry.CountryPriceSymbol) + ".";
+				if (priceParts.Length > 1) {
+					textView_Decimal.Text = priceParts [1];
 				} else {
 					textView_Decimal.Text = "00";
 				}

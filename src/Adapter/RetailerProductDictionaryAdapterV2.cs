@@ -88,12 +88,12 @@ namespace DorlaVik.Adapter
                 LinearLayout convertView2 = new LinearLayout(_context);
                 LayoutInflater inflater = _context.GetSystemService(Context.LayoutInflaterService) as LayoutInflater;
                 inflater.Inflate(Resource.Layout.retailer_product_international_list_title, convertView2, true);
-                TextView ttt = convertView2.FindViewById<TextView>(Resource.Id.textView_Retailer_Product_List_Internatioanl);
-                ttt.Text = "International";
-                ttt.Gravity = GravityFlags.Left;
+                TextView textView_International = convertView2.FindViewById<TextView>(Resource.Id.textView_Retailer_Product_List_Internatioanl);
+                textView_International.Text = "International";
+                textView_International.Gravity = GravityFlags.Left;
                 // TextSize takes scaled pixels, so the dp-to-px value passed here is scaled again
                 // by the device density.
-                ttt.TextSize = Utility.DpToPx(_context.Resources, 8);
+                textView_International.TextSize = Utility.DpToPx(_context.Resources, 8);
 				return convertView2;
             }
 
