@@ -145,7 +145,7 @@ namespace DorlaVik
 			// 0 therefore means "not found yet".
 			if(_categoryID==0 && this.Intent != null){
 				Log.Debug("DorlaVik","CatalogActivity OnCreate: Have intent.");
-				if (Int32.TryParse(Intent.Extras.GetString("cid"), out _categoryID))
+				if (Int32.TryParse(Intent.GetStringExtra("cid"), out _categoryID))
 				{
 					Loading();
 				}
@@ -189,7 +189,7 @@ namespace DorlaVik
 				intent.SetFlags(ActivityFlags.ClearTop);
 				this.StartActivity(intent);
 			}
-			else if (item.ItemId == Resource.Id.action_Catalog_Switch_ListOrGallery_View)
+			else if (item.ItemId == Resource.Id.action_Catalog_Switch_ListOrGallery_View && this._catalogProductAdapter != null)
 			{
 				this.isListView = !this.isListView;
 				this._catalogProductAdapter.IsListView = this.isListView;

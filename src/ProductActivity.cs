@@ -109,7 +109,7 @@ namespace DorlaVik
 			// The extra is used only when no id came from a link. An id of 0 or less means nothing
 			// is loaded.
 			if (_productID == 0 && this.Intent != null) {
-				_productID = this.Intent.Extras.GetInt(Static_ProductIDPM);
+				_productID = this.Intent.GetIntExtra(Static_ProductIDPM, 0);
 				if (_productID > 0) {
 					Loading ();
 				}

@@ -214,8 +214,8 @@ namespace DorlaVik
 				Android.Content.Intent intent = new Android.Content.Intent (this, typeof(HomeActivity));
 				intent.SetFlags (Android.Content.ActivityFlags.ClearTop);
 				StartActivity (intent);
-			} else if (item.ItemId == Resource.Id.action_gridview) {
-				// This assumes a search has already loaded, because the adapter and the
+			} else if (item.ItemId == Resource.Id.action_gridview && _catalogProductAdapter != null) {
+				// Until a search has loaded there is nothing to switch: the adapter and the
 				// GridLayoutManager are created in UpdateUI. The span count moves between 1 (list)
 				// and 2 (grid). The divider decoration is only used in list mode.
 				isListView = !isListView;

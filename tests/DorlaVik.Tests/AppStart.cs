@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Android.App;
 using Android.Content;
+using Android.Runtime;
 
 namespace DorlaVik.Tests
 {
@@ -30,6 +32,20 @@ namespace DorlaVik.Tests
 			Host.LocaleCountry = locale;
 			Host.StartApplication (typeof (DorlaVikApplication));
 			return Host.Start (new Intent (Host.Application, activity));
+		}
+
+		/// <summary>The exceptions the app's UI work raised during the steps (its own handler marks them handled).</summary>
+		public static List<Exception> Raised (Action steps)
+		{
+			var raised = new List<Exception> ();
+			EventHandler<RaiseThrowableEventArgs> record = (s, e) => raised.Add (e.Exception);
+			AndroidEnvironment.UnhandledExceptionRaiser += record;
+			try {
+				steps ();
+			} finally {
+				AndroidEnvironment.UnhandledExceptionRaiser -= record;
+			}
+			return raised;
 		}
 	}
 }

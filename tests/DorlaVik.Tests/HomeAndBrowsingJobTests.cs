@@ -140,6 +140,14 @@ namespace DorlaVik.Tests
 			Assert.Equal (2, Host.BackStack.Count (a => a is HomeActivity));
 			Host.Back ();
 			Assert.Contains ("Computers", Host.Screen ());
+
+			// A link the filters take but whose path holds no id opens the screen empty.
+			Assert.Empty (AppStart.Raised (() => {
+				Host.Start (new Intent (Intent.ActionView, Android.Net.Uri.Parse ("https://www.dorlavik.example/cameras/c-2101")));
+				Assert.IsType<CatalogActivity> (Host.CurrentActivity);
+				Host.Start (new Intent (Intent.ActionView, Android.Net.Uri.Parse ("https://www.dorlavik.example/kea-lite/p-103")));
+				Assert.IsType<ProductActivity> (Host.CurrentActivity);
+			}));
 		}
 	}
 }

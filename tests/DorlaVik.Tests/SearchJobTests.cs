@@ -126,6 +126,14 @@ namespace DorlaVik.Tests
 			Assert.Equal (2, SpanCount ("recyclerView_CatalogRight"));
 			Host.Menu ("action_Catalog_Switch_ListOrGallery_View");
 			Assert.Equal (1, SpanCount ("recyclerView_CatalogRight"));
+
+			// With no results loaded (an empty query, a category the service does not hold) there is nothing to switch.
+			Assert.Empty (AppStart.Raised (() => {
+				Host.Start (new Intent (Intent.ActionSearch) { Component = new ComponentName (Host.Application, typeof (SearchActivity)) }.PutExtra ("query", ""));
+				Host.Menu ("action_gridview");
+				StartCatalog ("99999");
+				Host.Menu ("action_Catalog_Switch_ListOrGallery_View");
+			}));
 		}
 
 		// 21 chargers: page one holds 20 and the loading footer; scrolling near its end appends the 21st and drops the footer.
