@@ -28,6 +28,7 @@ namespace DorlaVik
 	{
 		// Defaults to the Categories tab (index 1); an intent extra "tabHost" can override it.
 		private int _startTabIndex = 1;
+		private int _failedLoads = 0;
 		private ViewPager _viewPager;
 		private TabHost _tabHost;
 
@@ -117,12 +118,12 @@ namespace DorlaVik
 			GoogleIndexTitle = "DorlaVik app home";
 		}
 
-		// A failed home load schedules another load right away, so failures keep retrying as long
-		// as they keep failing.
+		// A failed home load is tried again at once, three times at most; after that the Reload item,
+		// shown while the last load failed, tries again.
 		public override void LoadFinised (bool result)
 		{
 			base.LoadFinised (result);
-			if (!result) {
+			if (!result && _failedLoads++ < 3) {
 				LoadOtherInfo ();
 			}
 		}
@@ -332,7 +333,7 @@ namespace DorlaVik
 					DrawerLayout.CloseDrawer (Leftdrawer);
 				}
 			} else if (item.ItemId == Resource.Id.action_reload) {
-				Loading ();
+				LoadOtherInfo ();
 			}
 
 			return true;
@@ -403,7 +404,7 @@ namespace DorlaVik
 			} 
 
 
-			// Reported on both paths; a false result makes HomeActivity start another load.
+			// Reported on both paths; a false result makes HomeActivity try again, three times at most.
 			_homeActivity.LoadFinised (result);
 		}
 	}

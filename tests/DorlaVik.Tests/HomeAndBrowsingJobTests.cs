@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Android.App;
 using Android.Content;
@@ -43,6 +46,25 @@ namespace DorlaVik.Tests
 			Host.Item ("listView_MyList", 0);
 			Assert.IsType<ProductActivity> (Host.CurrentActivity);
 			Assert.Equal (101, Host.CurrentActivity.Intent.GetIntExtra ("ProductID", 0));
+
+			// Out of the service's reach Home tries a few times, then waits and offers Reload, which loads once it is back.
+			var proxy = typeof (DorlaVikWS).GetField ("DorlaVikService_Single", BindingFlags.NonPublic | BindingFlags.Static).GetValue (null);
+			var url = proxy.GetType ().GetProperty ("Url");
+			string serviceUrl = (string) url.GetValue (proxy);
+			var closed = new TcpListener (IPAddress.Loopback, 0);
+			closed.Start ();
+			url.SetValue (proxy, "http://127.0.0.1:" + ((IPEndPoint) closed.LocalEndpoint).Port + "/");
+			closed.Stop ();
+			try {
+				AppStart.Launch (Host.DataFolder);
+				Assert.True (Host.Pump ());
+			} finally {
+				url.SetValue (proxy, serviceUrl);
+			}
+			Host.Menu ("action_reload");
+			Assert.DoesNotContain ("action_reload", Host.Screen ());
+			Host.Item ("host", 0);
+			Assert.Contains ("Kea One 128GB", Host.Screen ());
 		}
 
 		[Fact]
