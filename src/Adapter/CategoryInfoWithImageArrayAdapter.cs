@@ -54,11 +54,10 @@ namespace DorlaVik.Adapter
 
 		public override View GetView(int position, View convertView, ViewGroup parent)
         {
-			// The extra position is not built here: convertView is returned unchanged, and it may
-			// be null.
-			if (position < _categoryInfos.Count)
+			// The extra position is built like the others, as a blank row.
+			if (position <= _categoryInfos.Count)
             {
-				var item = _categoryInfos[position];
+				var item = position < _categoryInfos.Count ? _categoryInfos[position] : new CategoryInfo();
 				CategoryInfoWithImageViewHolder categoryInfoViewHolder;
                 if (convertView == null)
                 {
@@ -81,9 +80,9 @@ namespace DorlaVik.Adapter
 				// The old bitmap is cleared first and the image tag is set to the CategoryID,
 				// which is also passed to the downloader.
 				categoryInfoViewHolder.ImageView_CategoryImage.SetImageBitmap(null);
+				categoryInfoViewHolder.ImageView_CategoryImage.Tag = item.CategoryID;
 				if (!String.IsNullOrEmpty(item.CategoryImageUrl))
                 {
-					categoryInfoViewHolder.ImageView_CategoryImage.Tag = item.CategoryID;
 					new AsyncImageDownLoader(item.CategoryImageUrl, _listView, item.CategoryID).ExecuteOnExecutor(_threadPool, "");
 				}
 				categoryInfoViewHolder.TextView_CategoryName.Text = item.CategoryName;

@@ -53,11 +53,11 @@ namespace DorlaVik.Adapter
             // Clears any image left from the tile this holder showed before. Tiles without an
             // image URL stay blank.
             recyclerViewHolder.ImageView_CategoryImage.SetImageBitmap(null);
+            // The tag records which category this view now shows, the same ID given to the
+            // downloader.
+            recyclerViewHolder.ImageView_CategoryImage.Tag = categoryInfo.CategoryID;
             if (string.IsNullOrEmpty(categoryInfo.CategoryImageUrl) == false)
             {
-                // The tag records which category this view now shows, the same ID given to the
-                // downloader.
-                recyclerViewHolder.ImageView_CategoryImage.Tag = categoryInfo.CategoryID;
                 new AsyncImageDownLoader(categoryInfo.CategoryImageUrl, mRecyclerView, categoryInfo.CategoryID).ExecuteOnExecutor(mThreadPool, "");
             }
             recyclerViewHolder.TextView_CategoryName.Text = categoryInfo.CategoryName;
