@@ -494,6 +494,16 @@ namespace DorlaVik
 
                 _retailerMapListAdapter = new RetailerMapListAdapter(this, _retailerMapList, _listView_RetailerMapList);
                 _listView_RetailerMapList.Adapter = _retailerMapListAdapter;
+                _listView_RetailerMapList.ItemClick += (sender, e) => {
+					// No header is attached any more, so e.Position is the adapter index as it
+					// stands.
+					RetailerMap rm = _retailerMapListAdapter.GetItem (e.Position);
+					MyDorlaVikGA.TrackEvent("Product","ClickMap","rid "+rm.RetailerID);
+					var intent = new Intent (this, typeof(GoogleMapActivity));
+					intent.PutExtra (Static_ProductIDPM, _productID);
+					intent.PutExtra (Static_RetailerMapIDPM, Int32.Parse (rm.Id));
+					StartActivity (intent);
+				};
 
                 //Location:the locationlistener is for update distance.
                 _locationListener = new DorlaVikLocationListener(this);
@@ -600,17 +610,6 @@ namespace DorlaVik
 					_retailerMapListAdapter.Add (rmap);
 				}
 				_retailerMapListAdapter.NotifyDataSetChanged ();
-				_listView_RetailerMapList.ItemClick += (sender, e) => {
-					// No header is attached any more, so e.Position is the adapter index as it
-					// stands.
-					RetailerMap rm = _retailerMapListAdapter.GetItem (e.Position);
-					MyDorlaVikGA.TrackEvent("Product","ClickMap","rid "+rm.RetailerID);
-					var intent = new Intent (this, typeof(GoogleMapActivity));
-					intent.PutExtra (Static_ProductIDPM, _productID);
-					intent.PutExtra (Static_RetailerMapIDPM, Int32.Parse (rm.Id));
-					StartActivity (intent);
-				};
-
 			});
 		}
 
